@@ -1,0 +1,1122 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+ public sealed partial class ProtobufSerializer : TypeModel
+    {
+        /// <summary>
+        /// Reads a jsdataMsg from the current message until the reader reports no further field
+        /// header. When value is null, an instance is created lazily on the first field, or at the
+        /// end if there are no fields. A caller passing an existing instance gets it updated in
+        /// place. Fields not present keep their current values.
+        /// </summary>
+        private static msg.jsdataMsg Read(msg.jsdataMsg value, ProtoReader source)
+        {
+            // Each header's field number decides the target member. Field 1 and fields 11 through
+            // 17 are varint integers, and fields 2 through 10 are strings.
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        // Every branch repeats this lazy creation because any field can come
+                        // first. NoteObject registers the new instance with the reader before any
+                        // member is filled.
+                        if (value == null)
+                        {
+                            msg.jsdataMsg value2 = new msg.jsdataMsg();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.dpid = source.ReadInt32();
+                        continue;
+                    // Field 1 is handled outside this switch. Every other known number is matched
+                    // here, and anything unmatched falls through to the extension-data path below.
+                    default:
+                        {
+                            string str;
+                            switch (num)
+                            {
+                                case 2:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value3 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value3, source);
+                                        value = value3;
+                                    }
+                                    // A null string leaves the member unchanged rather than
+                                    // clearing it. An empty string read from the wire is assigned
+                                    // normally.
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.num = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 3:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value4 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value4, source);
+                                        value = value4;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.room = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 4:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value5 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value5, source);
+                                        value = value5;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.name = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 5:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value6 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value6, source);
+                                        value = value6;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.xm = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 6:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value7 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value7, source);
+                                        value = value7;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.ys = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 7:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value8 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value8, source);
+                                        value = value8;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.xm1 = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 8:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value9 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value9, source);
+                                        value = value9;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.ys1 = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 9:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value10 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value10, source);
+                                        value = value10;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.xm2 = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 10:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value11 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value11, source);
+                                        value = value11;
+                                    }
+                                    if ((str = source.ReadString()) != null)
+                                    {
+                                        value.ys2 = str;
+                                        continue;
+                                    }
+                                    continue;
+                                case 11:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value12 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value12, source);
+                                        value = value12;
+                                    }
+                                    value.dian = source.ReadInt32();
+                                    continue;
+                                case 12:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value13 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value13, source);
+                                        value = value13;
+                                    }
+                                    value.start_time = source.ReadInt32();
+                                    continue;
+                                case 13:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value14 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value14, source);
+                                        value = value14;
+                                    }
+                                    value.over_time = source.ReadInt32();
+                                    continue;
+                                case 14:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value15 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value15, source);
+                                        value = value15;
+                                    }
+                                    value.yixiazhong = source.ReadInt32();
+                                    continue;
+                                case 15:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value16 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value16, source);
+                                        value = value16;
+                                    }
+                                    value.batch = source.ReadInt32();
+                                    continue;
+                                // 0x10 and 0x11 are fields 16 and 17. The numbering continues past
+                                // 15 in hexadecimal only in how it is written.
+                                case 0x10:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value17 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value17, source);
+                                        value = value17;
+                                    }
+                                    value.money = source.ReadInt32();
+                                    continue;
+                                case 0x11:
+                                    if (value == null)
+                                    {
+                                        msg.jsdataMsg value18 = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value18, source);
+                                        value = value18;
+                                    }
+                                    value.updatetime = source.ReadInt32();
+                                    continue;
+                            }
+                            // Unknown field numbers are not discarded. Their raw bytes are stored
+                            // on the object so a later Write can emit them again unchanged.
+                            if (value == null)
+                            {
+                                msg.jsdataMsg value19 = new msg.jsdataMsg();
+                                ProtoReader.NoteObject(value19, source);
+                                value = value19;
+                            }
+                            // AppendExtensionData consumes the unknown field's payload. Skipping
+                            // this call would leave the reader positioned mid-field.
+                            source.AppendExtensionData(value);
+                            continue;
+                        }
+                }
+            }
+            // An empty message, or a stream ending immediately, still yields a non-null instance
+            // with default members.
+            if (value == null)
+            {
+                msg.jsdataMsg value20 = new msg.jsdataMsg();
+                ProtoReader.NoteObject(value20, source);
+                value = value20;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Writes a jsNums. The scalar fields are emitted only when they are non-zero, so a zero
+        /// value and an absent field read back the same way.
+        /// </summary>
+        private static void Write(msg.jsNums value, ProtoWriter dest)
+        {
+            // Only the exact type is serialized. A subclass would carry members this writer does
+            // not know, so it throws instead of silently dropping them.
+            if (value.GetType() != typeof(msg.jsNums))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(msg.jsNums), value.GetType());
+            }
+            // Zero is the default for int32 fields, so omitting it keeps the output minimal
+            // without losing information on read-back.
+            int num = value.dpid;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            }
+            int num2 = value.room;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+            // A null list writes nothing. Each element is written as its own field-3 entry, not
+            // packed, and zeros inside the list are written too, since they are list items rather
+            // than defaults. For example, [5, 0, 7] produces three field-3 headers.
+            List<int> nums = value.nums;
+            if (nums != null)
+            {
+                List<int>.Enumerator enumerator = nums.GetEnumerator();
+                while (enumerator.MoveNext())
+                {
+                    int current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(current, dest);
+                }
+            }
+            // Extension data is written last, so unknown fields captured on read are re-emitted
+            // after the known ones.
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        /// <summary>
+        /// Reads a jsNums. Fields 1 and 2 are scalar varints, and field 3 is the integer list,
+        /// which is handled in both its encodings.
+        /// </summary>
+        private static msg.jsNums Read(msg.jsNums value, ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            msg.jsNums value2 = new msg.jsNums();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.dpid = source.ReadInt32();
+                        continue;
+                    case 2:
+                        if (value == null)
+                        {
+                            msg.jsNums value3 = new msg.jsNums();
+                            ProtoReader.NoteObject(value3, source);
+                            value = value3;
+                        }
+                        value.room = source.ReadInt32();
+                        continue;
+                    case 3:
+                        {
+                            if (value == null)
+                            {
+                                msg.jsNums value4 = new msg.jsNums();
+                                ProtoReader.NoteObject(value4, source);
+                                value = value4;
+                            }
+                            // The list is taken from the instance when one exists, so incoming
+                            // entries are added after the current contents instead of replacing
+                            // them.
+                            List<int> nums = value.nums;
+                            if (nums == null)
+                            {
+                                nums = new List<int>();
+                            }
+                            // Field 3 may arrive packed as one length-delimited block of varints
+                            // or as repeated single varint entries, and the reader accepts both,
+                            // so senders using either encoding decode to the same sequence.
+                            if (source.WireType == WireType.String)
+                            {
+                                // In the packed form the sub-item bounds the read, and HasSubValue
+                                // stops at the end of that block rather than at the end of the
+                                // message.
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
+                                {
+                                    nums.Add(source.ReadInt32());
+                                }
+                                ProtoReader.EndSubItem(token, source);
+                            }
+                            else
+                            {
+                                // In the unpacked form the first value's header is already
+                                // consumed, so the loop reads a value first, then keeps going only
+                                // while the next header carries the same field number. A different
+                                // field number ends the run and is handled by the outer loop.
+                                int fieldNumber = source.FieldNumber;
+                                do
+                                {
+                                    nums.Add(source.ReadInt32());
+                                }
+                                while (source.TryReadFieldHeader(fieldNumber));
+                            }
+                            continue;
+                        }
+                    default:
+                        if (value == null)
+                        {
+                            msg.jsNums value5 = new msg.jsNums();
+                            ProtoReader.NoteObject(value5, source);
+                            value = value5;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                }
+            }
+            if (value == null)
+            {
+                msg.jsNums value6 = new msg.jsNums();
+                ProtoReader.NoteObject(value6, source);
+                value = value6;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Writes a jsWorkMsg as fourteen int32 fields numbered 1 through 14, each omitted when
+        /// zero. Its field numbers differ from jsdataMsg's for members with the same names; for
+        /// example, dian is field 10 here but field 11 in jsdataMsg. The two layouts must not be
+        /// mixed.
+        /// </summary>
+        private static void Write(msg.jsWorkMsg value, ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(msg.jsWorkMsg))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(msg.jsWorkMsg), value.GetType());
+            }
+            int num = value.dpid;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            }
+            int num2 = value.num;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+            int num3 = value.room;
+            if (num3 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num3, dest);
+            }
+            int num4 = value.xm;
+            if (num4 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num4, dest);
+            }
+            int num5 = value.ys;
+            if (num5 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num5, dest);
+            }
+            int num6 = value.xm1;
+            if (num6 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num6, dest);
+            }
+            int num7 = value.ys1;
+            if (num7 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num7, dest);
+            }
+            int num8 = value.xm2;
+            if (num8 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num8, dest);
+            }
+            int num9 = value.ys2;
+            if (num9 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num9, dest);
+            }
+            int num10 = value.dian;
+            if (num10 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num10, dest);
+            }
+            int num11 = value.start_time;
+            if (num11 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num11, dest);
+            }
+            int num12 = value.over_time;
+            if (num12 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num12, dest);
+            }
+            int num13 = value.yixiazhong;
+            if (num13 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num13, dest);
+            }
+            int num14 = value.batch;
+            if (num14 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num14, dest);
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        /// <summary>
+        /// Reads a jsWorkMsg using the same fourteen field numbers the writer uses. All fields are
+        /// varint integers, and any other number is preserved as extension data.
+        /// </summary>
+        private static msg.jsWorkMsg Read(msg.jsWorkMsg value, ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value2 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.dpid = source.ReadInt32();
+                        continue;
+                    case 2:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value3 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value3, source);
+                            value = value3;
+                        }
+                        value.num = source.ReadInt32();
+                        continue;
+                    case 3:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value4 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value4, source);
+                            value = value4;
+                        }
+                        value.room = source.ReadInt32();
+                        continue;
+                    case 4:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value5 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value5, source);
+                            value = value5;
+                        }
+                        value.xm = source.ReadInt32();
+                        continue;
+                    case 5:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value6 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value6, source);
+                            value = value6;
+                        }
+                        value.ys = source.ReadInt32();
+                        continue;
+                    case 6:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value7 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value7, source);
+                            value = value7;
+                        }
+                        value.xm1 = source.ReadInt32();
+                        continue;
+                    case 7:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value8 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value8, source);
+                            value = value8;
+                        }
+                        value.ys1 = source.ReadInt32();
+                        continue;
+                    case 8:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value9 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value9, source);
+                            value = value9;
+                        }
+                        value.xm2 = source.ReadInt32();
+                        continue;
+                    case 9:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value10 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value10, source);
+                            value = value10;
+                        }
+                        value.ys2 = source.ReadInt32();
+                        continue;
+                    case 10:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value11 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value11, source);
+                            value = value11;
+                        }
+                        value.dian = source.ReadInt32();
+                        continue;
+                    case 11:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value12 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value12, source);
+                            value = value12;
+                        }
+                        value.start_time = source.ReadInt32();
+                        continue;
+                    case 12:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value13 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value13, source);
+                            value = value13;
+                        }
+                        value.over_time = source.ReadInt32();
+                        continue;
+                    case 13:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value14 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value14, source);
+                            value = value14;
+                        }
+                        value.yixiazhong = source.ReadInt32();
+                        continue;
+                    case 14:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value15 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value15, source);
+                            value = value15;
+                        }
+                        value.batch = source.ReadInt32();
+                        continue;
+                    // Numbers outside 1 through 14 are stored as extension data, so a newer
+                    // sender's fields travel back through Write unchanged.
+                    default:
+                        if (value == null)
+                        {
+                            msg.jsWorkMsg value16 = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value16, source);
+                            value = value16;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                }
+            }
+            // With no fields at all, the result is still a fresh default instance, never null.
+            if (value == null)
+            {
+                msg.jsWorkMsg value17 = new msg.jsWorkMsg();
+                ProtoReader.NoteObject(value17, source);
+                value = value17;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Writes a letterMsg. The integers are omitted when zero, and the strings title, content
+        /// and sign are omitted when null or empty. Reading back therefore cannot tell an empty
+        /// string from an absent one.
+        /// </summary>
+        private static void Write(msg.letterMsg value, ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(msg.letterMsg))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(msg.letterMsg), value.GetType());
+            }
+            int num = value.receiver_dpid;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            }
+            int num2 = value.receiver_num;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+            int num3 = value.sender_dpid;
+            if (num3 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num3, dest);
+            }
+            int num4 = value.sender_num;
+            if (num4 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num4, dest);
+            }
+            // Both the null check and the empty check are needed. An empty string would otherwise
+            // cost a header plus a zero length on the wire for no information.
+            string title = value.title;
+            if (title != null)
+            {
+                if (title != "")
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                    ProtoWriter.WriteString(title, dest);
+                }
+            }
+            string content = value.content;
+            if (content != null)
+            {
+                if (content != "")
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                    ProtoWriter.WriteString(content, dest);
+                }
+            }
+            int num5 = value.time;
+            if (num5 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num5, dest);
+            }
+            string sign = value.sign;
+            if (sign != null)
+            {
+                if (sign != "")
+                {
+                    ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                    ProtoWriter.WriteString(sign, dest);
+                }
+            }
+            // enclosure, count, isread and isreceived are plain int32 values. Zero is never
+            // written, so zero is also what an unread, absent field decodes to.
+            int num6 = value.enclosure;
+            if (num6 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num6, dest);
+            }
+            int num7 = value.count;
+            if (num7 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num7, dest);
+            }
+            int num8 = value.isread;
+            if (num8 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num8, dest);
+            }
+            int num9 = value.isreceived;
+            if (num9 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num9, dest);
+            }
+            // Unknown fields captured when the letter was read are appended after the twelve known
+            // ones.
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        /// <summary>
+        /// Reads a letterMsg. Fields 1 through 4 and 7, 9, 10, 11 and 12 are integers, and fields
+        /// 5, 6 and 8 are strings. A string field whose read returns null leaves the existing
+        /// member untouched.
+        /// </summary>
+        private static msg.letterMsg Read(msg.letterMsg value, ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            msg.letterMsg value2 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.receiver_dpid = source.ReadInt32();
+                        continue;
+                    case 2:
+                        if (value == null)
+                        {
+                            msg.letterMsg value3 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value3, source);
+                            value = value3;
+                        }
+                        value.receiver_num = source.ReadInt32();
+                        continue;
+                    case 3:
+                        if (value == null)
+                        {
+                            msg.letterMsg value4 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value4, source);
+                            value = value4;
+                        }
+                        value.sender_dpid = source.ReadInt32();
+                        continue;
+                    case 4:
+                        if (value == null)
+                        {
+                            msg.letterMsg value5 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value5, source);
+                            value = value5;
+                        }
+                        value.sender_num = source.ReadInt32();
+                        continue;
+                    case 5:
+                        {
+                            if (value == null)
+                            {
+                                msg.letterMsg value6 = new msg.letterMsg();
+                                ProtoReader.NoteObject(value6, source);
+                                value = value6;
+                            }
+                            string str;
+                            if ((str = source.ReadString()) != null)
+                            {
+                                value.title = str;
+                            }
+                            continue;
+                        }
+                    case 6:
+                        {
+                            if (value == null)
+                            {
+                                msg.letterMsg value7 = new msg.letterMsg();
+                                ProtoReader.NoteObject(value7, source);
+                                value = value7;
+                            }
+                            string str2;
+                            if ((str2 = source.ReadString()) != null)
+                            {
+                                value.content = str2;
+                            }
+                            continue;
+                        }
+                    case 7:
+                        if (value == null)
+                        {
+                            msg.letterMsg value8 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value8, source);
+                            value = value8;
+                        }
+                        value.time = source.ReadInt32();
+                        continue;
+                    case 8:
+                        {
+                            if (value == null)
+                            {
+                                msg.letterMsg value9 = new msg.letterMsg();
+                                ProtoReader.NoteObject(value9, source);
+                                value = value9;
+                            }
+                            string str3;
+                            if ((str3 = source.ReadString()) != null)
+                            {
+                                value.sign = str3;
+                            }
+                            continue;
+                        }
+                    case 9:
+                        if (value == null)
+                        {
+                            msg.letterMsg value10 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value10, source);
+                            value = value10;
+                        }
+                        value.enclosure = source.ReadInt32();
+                        continue;
+                    case 10:
+                        if (value == null)
+                        {
+                            msg.letterMsg value11 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value11, source);
+                            value = value11;
+                        }
+                        value.count = source.ReadInt32();
+                        continue;
+                    case 11:
+                        if (value == null)
+                        {
+                            msg.letterMsg value12 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value12, source);
+                            value = value12;
+                        }
+                        value.isread = source.ReadInt32();
+                        continue;
+                    case 12:
+                        if (value == null)
+                        {
+                            msg.letterMsg value13 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value13, source);
+                            value = value13;
+                        }
+                        value.isreceived = source.ReadInt32();
+                        continue;
+                    // Any field number outside 1 through 12 is kept as extension data rather than
+                    // dropped.
+                    default:
+                        if (value == null)
+                        {
+                            msg.letterMsg value14 = new msg.letterMsg();
+                            ProtoReader.NoteObject(value14, source);
+                            value = value14;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                }
+            }
+            // Guarantees a non-null letter even for an empty sub-message, which the list reader
+            // relies on when adding each entry.
+            if (value == null)
+            {
+                msg.letterMsg value15 = new msg.letterMsg();
+                ProtoReader.NoteObject(value15, source);
+                value = value15;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Writes a lettersMsg: three int32 header fields, each omitted when zero, followed by
+        /// every letter as a nested field-4 message. A null letters list writes no field 4 at all.
+        /// </summary>
+        private static void Write(msg.lettersMsg value, ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(msg.lettersMsg))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(msg.lettersMsg), value.GetType());
+            }
+            int num = value.time;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            }
+            int num2 = value.dpid;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+            int num3 = value.num;
+            if (num3 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num3, dest);
+            }
+            // Letters are written in list order, and reading appends them in wire order, so the
+            // order survives a round trip.
+            List<msg.letterMsg> letters = value.letters;
+            if (letters != null)
+            {
+                List<msg.letterMsg>.Enumerator enumerator = letters.GetEnumerator();
+                while (enumerator.MoveNext())
+                {
+                    msg.letterMsg current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    // The letter is written as a length-prefixed sub-item under field 4, wire type
+                    // String. The nested Write must sit between StartSubItem and EndSubItem so the
+                    // length prefix covers exactly its bytes.
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    // This nested Write applies the same rules to the letter itself: it rejects
+                    // subclasses and omits zero or empty fields.
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        /// <summary>
+        /// Reads a lettersMsg. Fields 1 through 3 are integers, field 4 is a repeated nested
+        /// letterMsg, and any other field goes to extension data.
+        /// </summary>
+        private static msg.lettersMsg Read(msg.lettersMsg value, ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            msg.lettersMsg value2 = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.time = source.ReadInt32();
+                        continue;
+                    case 2:
+                        if (value == null)
+                        {
+                            msg.lettersMsg value3 = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value3, source);
+                            value = value3;
+                        }
+                        value.dpid = source.ReadInt32();
+                        continue;
+                    case 3:
+                        if (value == null)
+                        {
+                            msg.lettersMsg value4 = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value4, source);
+                            value = value4;
+                        }
+                        value.num = source.ReadInt32();
+                        continue;
+                    case 4:
+                        {
+                            if (value == null)
+                            {
+                                msg.lettersMsg value5 = new msg.lettersMsg();
+                                ProtoReader.NoteObject(value5, source);
+                                value = value5;
+                            }
+                            // When an instance was passed in, reading starts from its letters
+                            // list, so the decoded letters come after any it already holds.
+                            List<msg.letterMsg> letters = value.letters;
+                            if (letters == null)
+                            {
+                                letters = new List<msg.letterMsg>();
+                            }
+                            // Consecutive field-4 entries are drained in this inner loop. Entries
+                            // of field 4 separated by other fields start a new run in a later pass
+                            // of the outer loop.
+                            int fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                // Each letter is its own length-delimited sub-message.
+                                // StartSubItem and EndSubItem must stay paired around the nested
+                                // Read so the reader's position is restored to the outer message
+                                // afterwards.
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                // Passing null makes the nested Read create a fresh letterMsg for
+                                // every entry, so no two list items share an instance.
+                                msg.letterMsg letter = Read((msg.letterMsg)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                letters.Add(letter);
+                            }
+                            while (source.TryReadFieldHeader(fieldNumber));
+                            continue;
+                        }
+                    default:
+                        if (value == null)
+                        {
+                            msg.lettersMsg value6 = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value6, source);
+                            value = value6;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                }
+            }
+            // A mailbox batch with no fields still decodes to a non-null object with default
+            // values.
+            if (value == null)
+            {
+                msg.lettersMsg value7 = new msg.lettersMsg();
+                ProtoReader.NoteObject(value7, source);
+                value = value7;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Writes a loginResult with its single result code as field 1. A result of zero is not
+        /// written, so zero is what a receiver sees both for an explicit zero and for a missing
+        /// field.
+        /// </summary>
+        private static void Write(msg.loginResult value, ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(msg.loginResult))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(msg.loginResult), value.GetType());
+            }
+            int num = value.result;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        /// <summary>
+        /// Reads a loginResult. Field 1 is the integer result, and every other field number is
+        /// preserved as extension data.
+        /// </summary>
+        private static msg.loginResult Read(msg.loginResult value, ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            msg.loginResult value2 = new msg.loginResult();
+                            ProtoReader.NoteObject(value2, source);
+                            value = value2;
+                        }
+                        value.result = source.ReadInt32();
+                        continue;
+                    default:
+                        if (value == null)
+                        {
+                            msg.loginResult value3 = new msg.loginResult();
+                            ProtoReader.NoteObject(value3, source);
+                            value = value3;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                }
+            }
+            // An empty payload still produces a loginResult whose result is zero.
+            if (value == null)
+            {
+                msg.loginResult value4 = new msg.loginResult();
+                ProtoReader.NoteObject(value4, source);
+                value = value4;
+            }
+            return value;
+        }
+    }

@@ -1,0 +1,1119 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ProtobufSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes fields 1 to 6 in ascending order, skipping null or empty strings and zero ints. An
+    /// instance with nothing set writes only its extension data.
+    /// </summary>
+    private static void Write(msg.noticeMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance throws instead of losing the fields
+        // this method does not know, so a subclass needs its own entry.
+        if ((object)(proto.GetType()) != typeof(msg.noticeMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticeMsg), proto.GetType());
+        }
+        string value = proto.title;
+        // Null and "" are both omitted. The reader then never sees the field and leaves title
+        // unassigned, so an empty title and a null one arrive the same way.
+        if (value == null)
+        {
+        }
+        else if (value != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value, dest);
+        }
+        else
+        {
+        }
+        string value0 = proto.content;
+        if (value0 == null)
+        {
+        }
+        else if (value0 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+        }
+        else
+        {
+        }
+        int num = proto.time;
+        // Zero is omitted like an unset field, so a real 0 and an absent value read back alike.
+        // WriteInt32 writes negatives as ten-byte varints: -1 takes ten bytes and 300 takes two
+        // (0xAC 0x02).
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        string value1 = proto.sign;
+        if (value1 == null)
+        {
+        }
+        else if (value1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+        }
+        else
+        {
+        }
+        int value2 = proto.toall;
+        if (value2 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
+        }
+        int value3 = proto.isread;
+        if (value3 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
+        }
+        // Unknown fields captured by Read are re-emitted after the known ones. A message passed
+        // through this code therefore keeps fields from a newer peer. Moving this call earlier
+        // would still parse, but would change the byte order.
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Fields are merged into subject when one is passed. Otherwise an instance is created on the
+    /// first field seen. A scalar that appears twice keeps the last value read, and null is never
+    /// returned.
+    /// </summary>
+    private static msg.noticeMsg Read(msg.noticeMsg subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
+        // ends the loop.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    // The instance is registered with NoteObject before any field is set, so the
+                    // reader's object tracking sees it from the start.
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value = source.ReadString();
+                    if (value != null)
+                    {
+                        subject.title = value;
+                    }
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value0 = source.ReadString();
+                    if (value0 != null)
+                    {
+                        subject.content = value0;
+                    }
+                    continue;
+                case 3:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value1 = source.ReadInt32();
+                    subject.time = value1;
+                    continue;
+                case 4:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value2 = source.ReadString();
+                    if (value2 != null)
+                    {
+                        subject.sign = value2;
+                    }
+                    continue;
+                case 5:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value3 = source.ReadInt32();
+                    subject.toall = value3;
+                    continue;
+                case 6:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value4 = source.ReadInt32();
+                    subject.isread = value4;
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticeMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    // An unrecognised field number has its raw bytes stored on the subject, so
+                    // Write can send them back unchanged. The break leaves only the switch, and
+                    // the loop goes on to the next header.
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        // A message with no fields at all still yields a fresh instance, so callers get an object
+        // rather than null.
+        if (subject == null)
+        {
+            subject = new msg.noticeMsg();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes three scalars, then each notice as its own field-4 record, then extension data.
+    /// </summary>
+    private static void Write(msg.noticesMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.noticesMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticesMsg), proto.GetType());
+        }
+        int num = proto.time;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        int num0 = proto.dpid;
+        if (num0 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        int num1 = proto.num;
+        if (num1 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        }
+        // Each notice is written as a separate length-delimited field-4 record, in list order.
+        System.Collections.Generic.List<msg.noticeMsg> array = proto.notices;
+        if (array == null)
+        {
+        }
+        else
+        {
+            System.Collections.Generic.List<msg.noticeMsg> list = array;
+            foreach (msg.noticeMsg value in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                // StartSubItem and EndSubItem bracket the nested Write so the writer can supply
+                // the length prefix of this length-delimited record. Each start needs its matching
+                // end before the next field.
+                ProtoBuf.SubItemToken token_notices_120 = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token_notices_120, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one notices message. Field 4 may repeat, and each occurrence adds one nested notice.
+    /// </summary>
+    private static msg.noticesMsg Read(msg.noticesMsg subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticesMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value = source.ReadInt32();
+                    subject.time = value;
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticesMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value0 = source.ReadInt32();
+                    subject.dpid = value0;
+                    continue;
+                case 3:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticesMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value1 = source.ReadInt32();
+                    subject.num = value1;
+                    continue;
+                case 4:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticesMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    // When merging into an existing instance whose list is set, new items are
+                    // appended after the ones already there.
+                    System.Collections.Generic.List<msg.noticeMsg> list5 = subject.notices;
+                    if (list5 == null)
+                    {
+                        list5 = new System.Collections.Generic.List<msg.noticeMsg>();
+                    }
+                    // fieldNumber is reused for the repeat test. TryReadFieldHeader consumes the
+                    // next header only when it has the same number, so a run of adjacent items is
+                    // read in one pass. Items split by other fields come back through this case
+                    // again.
+                    System.Collections.Generic.List<msg.noticeMsg> value2 = list5; fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken token_value1_935 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Passing null makes the nested Read build a new instance for every
+                        // element.
+                        msg.noticeMsg sub1_1_935 = Read((msg.noticeMsg)null, source);
+                        // EndSubItem checks that the nested Read stopped exactly at the item's
+                        // length. It must pair with the StartSubItem above, or the outer read
+                        // loses its place.
+                        ProtoBuf.ProtoReader.EndSubItem(token_value1_935, source);
+                        value2.Add(sub1_1_935);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber));
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.noticesMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.noticesMsg();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes dpid, then the account ints unpacked as field 2, then extension data.
+    /// </summary>
+    private static void Write(msg.onlineAccountMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.onlineAccountMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineAccountMsg), proto.GetType());
+        }
+        int num = proto.dpid;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        System.Collections.Generic.List<int> array = proto.onlineAccount;
+        if (array == null)
+        {
+        }
+        else
+        {
+            System.Collections.Generic.List<int> list = array;
+            // Each element gets its own field-2 header, so the writer emits the unpacked form
+            // only. A null or empty list writes nothing, and the reader cannot tell the two apart.
+            foreach (int value in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one account message. Field 2 is accepted in both packed and unpacked form.
+    /// </summary>
+    private static msg.onlineAccountMsg Read(msg.onlineAccountMsg subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.onlineAccountMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value = source.ReadInt32();
+                    subject.dpid = value;
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.onlineAccountMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    System.Collections.Generic.List<int> list5 = subject.onlineAccount;
+                    if (list5 == null)
+                    {
+                        list5 = new System.Collections.Generic.List<int>();
+                    }
+                    // A packed list arrives as one length-delimited record and an unpacked one as
+                    // a header per element, so both forms are accepted. For values 3 and 5 in
+                    // field 2, unpacked is 0x10 0x03 0x10 0x05 and packed is 0x12 0x02 0x03 0x05.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        System.Collections.Generic.List<int> value0 = list5; 
+                        fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            value0.Add(source.ReadInt32());
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        ProtoBuf.SubItemToken token_value2_990 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // HasSubValue stays true while bytes remain inside the packed block, so an
+                        // empty block adds nothing.
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                        {
+                            list5.Add(source.ReadInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token_value2_990, source);
+                    }
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.onlineAccountMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.onlineAccountMsg();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes the ints as unpacked field 1, one header each (3 and 5 give 0x08 0x03 0x08 0x05),
+    /// then extension data.
+    /// </summary>
+    private static void Write(msg.onlineDPs proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.onlineDPs))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineDPs), proto.GetType());
+        }
+        System.Collections.Generic.List<int> array = proto.dpids;
+        if (array == null)
+        {
+        }
+        else
+        {
+            System.Collections.Generic.List<int> list = array;
+            foreach (int value in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one list message. Field 1 is accepted as packed (0x0A 0x02 0x03 0x05 for 3 and 5) or
+    /// unpacked.
+    /// </summary>
+    private static msg.onlineDPs Read(msg.onlineDPs subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.onlineDPs();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    System.Collections.Generic.List<int> list5 = subject.dpids;
+                    if (list5 == null)
+                    {
+                        list5 = new System.Collections.Generic.List<int>();
+                    }
+                    // As with the other int lists, a length-delimited record means the packed
+                    // form.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        System.Collections.Generic.List<int> value = list5; 
+                        fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            value.Add(source.ReadInt32());
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        ProtoBuf.SubItemToken token_value_1245 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                        {
+                            list5.Add(source.ReadInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token_value_1245, source);
+                    }
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.onlineDPs();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.onlineDPs();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes dpid, then the order ints unpacked as field 2, then extension data.
+    /// </summary>
+    private static void Write(msg.orderMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.orderMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.orderMsg), proto.GetType());
+        }
+        int num = proto.dpid;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        System.Collections.Generic.List<int> array = proto.order;
+        if (array == null)
+        {
+        }
+        else
+        {
+            System.Collections.Generic.List<int> list = array;
+            foreach (int value in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one order message. Field 2 is accepted in both packed and unpacked form, and the int
+    /// order is kept as it arrives.
+    /// </summary>
+    private static msg.orderMsg Read(msg.orderMsg subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.orderMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value = source.ReadInt32();
+                    subject.dpid = value;
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.orderMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    System.Collections.Generic.List<int> list5 = subject.order;
+                    if (list5 == null)
+                    {
+                        list5 = new System.Collections.Generic.List<int>();
+                    }
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        System.Collections.Generic.List<int> value0 = list5;
+                        fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            value0.Add(source.ReadInt32());
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        ProtoBuf.SubItemToken token_value14_1062 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                        {
+                            list5.Add(source.ReadInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token_value14_1062, source);
+                    }
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.orderMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.orderMsg();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes regCode and dpid as varints. A zero in either is left out, so a zero code cannot be
+    /// told from a missing one.
+    /// </summary>
+    private static void Write(msg.regResult proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.regResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.regResult), proto.GetType());
+        }
+        int num = proto.regCode;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        int num0 = proto.dpid;
+        if (num0 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one registration result. A field that never arrived is not assigned.
+    /// </summary>
+    private static msg.regResult Read(msg.regResult subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.regResult();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value = source.ReadInt32();
+                    subject.regCode = value;
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.regResult();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value0 = source.ReadInt32();
+                    subject.dpid = value0;
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.regResult();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.regResult();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes fields 1 to 13 in ascending order, with the list as repeated field-3 records. Zero
+    /// ints and null or empty strings are omitted.
+    /// </summary>
+    private static void Write(msg.roomdataModificationMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.roomdataModificationMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataModificationMsg), proto.GetType());
+        }
+        int num = proto.dpid;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        int num0 = proto.batch;
+        if (num0 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        System.Collections.Generic.List<msg.jsdataModificationMsg> array = proto.jsdataModificationInfo;
+        if (array == null)
+        {
+        }
+        else
+        {
+            System.Collections.Generic.List<msg.jsdataModificationMsg> list = array;
+            // Each element goes through the jsdataModificationMsg overload inside its own
+            // length-delimited record.
+            foreach (msg.jsdataModificationMsg value in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token_jsdataModificationInfo_1492 = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token_jsdataModificationInfo_1492, dest);
+            }
+        }
+        int num1 = proto.sourceReceive;
+        if (num1 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        }
+        int num2 = proto.resultReceive;
+        if (num2 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        }
+        string value0 = proto.sourceMark;
+        if (value0 == null)
+        {
+        }
+        else if (value0 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+        }
+        else
+        {
+        }
+        string value1 = proto.resultMark;
+        if (value1 == null)
+        {
+        }
+        else if (value1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+        }
+        else
+        {
+        }
+        string value2 = proto.sourceXm;
+        if (value2 == null)
+        {
+        }
+        else if (value2 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value2, dest);
+        }
+        else
+        {
+        }
+        string value3 = proto.resultXm;
+        if (value3 == null)
+        {
+        }
+        else if (value3 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value3, dest);
+        }
+        else
+        {
+        }
+        int num3 = proto.sourceReceivable;
+        if (num3 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        }
+        int num4 = proto.resultReceivable;
+        if (num4 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+        }
+        int num5 = proto.stmp;
+        if (num5 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+        }
+        int num6 = proto.updatetime;
+        if (num6 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+    /// <summary>
+    /// Reads one modification message. Field 3 may repeat, and each nested record adds one element.
+    /// </summary>
+    private static msg.roomdataModificationMsg Read(msg.roomdataModificationMsg subject, ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value = source.ReadInt32();
+                    subject.dpid = value;
+                    continue;
+                case 2:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value0 = source.ReadInt32();
+                    subject.batch = value0;
+                    continue;
+                case 3:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    System.Collections.Generic.List<msg.jsdataModificationMsg> list5 = subject.jsdataModificationInfo;
+                    if (list5 == null)
+                    {
+                        list5 = new System.Collections.Generic.List<msg.jsdataModificationMsg>();
+                    }
+                    System.Collections.Generic.List<msg.jsdataModificationMsg> value1 = list5; 
+                    fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        System.Collections.Generic.List<msg.jsdataModificationMsg> items = value1;
+                        ProtoBuf.SubItemToken token_value5_1735 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Each element is read into a new instance built by the nested Read.
+                        msg.jsdataModificationMsg sub1_5_1735 = Read((msg.jsdataModificationMsg)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token_value5_1735, source);
+                        items.Add(sub1_5_1735);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber));
+                    continue;
+                case 4:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value2 = source.ReadInt32();
+                    subject.sourceReceive = value2;
+                    continue;
+                case 5:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value3 = source.ReadInt32();
+                    subject.resultReceive = value3;
+                    continue;
+                case 6:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value4 = source.ReadString();
+                    if (value4 != null)
+                    {
+                        subject.sourceMark = value4;
+                    }
+                    continue;
+                case 7:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value5 = source.ReadString();
+                    if (value5 != null)
+                    {
+                        subject.resultMark = value5;
+                    }
+                    continue;
+                case 8:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value6 = source.ReadString();
+                    if (value6 != null)
+                    {
+                        subject.sourceXm = value6;
+                    }
+                    continue;
+                case 9:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    string value7 = source.ReadString();
+                    if (value7 != null)
+                    {
+                        subject.resultXm = value7;
+                    }
+                    continue;
+                case 10:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value8 = source.ReadInt32();
+                    subject.sourceReceivable = value8;
+                    continue;
+                case 11:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value9 = source.ReadInt32();
+                    subject.resultReceivable = value9;
+                    continue;
+                case 12:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value10 = source.ReadInt32();
+                    subject.stmp = value10;
+                    continue;
+                case 13:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    int value11 = source.ReadInt32();
+                    subject.updatetime = value11;
+                    continue;
+                default:
+                    if (subject == null)
+                    {
+                        subject = new msg.roomdataModificationMsg();
+                        ProtoBuf.ProtoReader.NoteObject(subject, source);
+                    }
+                    source.AppendExtensionData(subject);
+                    break;
+            }
+        }
+        if (subject == null)
+        {
+            subject = new msg.roomdataModificationMsg();
+            ProtoBuf.ProtoReader.NoteObject(subject, source);
+        }
+        return subject;
+    }
+    /// <summary>
+    /// Writes fields 1 to 8 in ascending order, skipping zero ints and null or empty strings, then
+    /// extension data.
+    /// </summary>
+    private static void Write(msg.roomdataMsg proto, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)(proto.GetType()) != typeof(msg.roomdataMsg))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataMsg), proto.GetType());
+        }
+        int num = proto.dpid;
+        if (num == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        string value = proto.room;
+        if (value == null)
+        {
+        }
+        else if (value != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value, dest);
+        }
+        else
+        {
+        }
+        string value0 = proto.xm;
+        if (value0 == null)
+        {
+        }
+        else if (value0 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+        }
+        else
+        {
+        }
+        // Amounts are int32 varints, so a negative amount costs ten bytes on the wire.
+        int num0 = proto.receivable;
+        if (num0 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        }
+        int num1 = proto.receive;
+        if (num1 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        }
+        int num2 = proto.batch;
+        if (num2 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        }
+        string value1 = proto.mark;
+        if (value1 == null)
+        {
+        }
+        else if (value1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+        }
+        else
+        {
+        }
+        int num3 = proto.updatetime;
+        if (num3 == 0)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
+    }
+}
