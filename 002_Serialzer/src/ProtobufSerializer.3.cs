@@ -17,21 +17,21 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
         // an absent field leaves the property untouched, so a zero comes back as zero only if the
         // target already holds zero.
         if(((int)(num = obj.dpid))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // WriteInt32 encodes negatives as ten-byte varints. For example, -1 takes ten bytes, while
         // 300 takes two (0xAC 0x02).
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.start_time))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.howlong))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.updatetime))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         // The list is enumerated as it stands during the write. Elements are written in
@@ -48,15 +48,15 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
             }
         }
         if(((int)(num = obj.roomdataCount))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.sequence))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.completed))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         // Unknown fields kept by Read are re-emitted here, after all the known fields.
@@ -157,17 +157,17 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
 if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getSettleAndRoomworksMsg), obj.GetType());
         int num;
         if(((int)(num = obj.dpid))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The casts around num do not change the value, so what is written is exactly the
         // property's int.
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.start_time))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.howlong))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         var _item1 = obj.hasbatch;
@@ -175,7 +175,7 @@ if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.Thr
             foreach(int _loopVar1 in _item1) {
             // Written unpacked, so every value carries its own header. For field 4 as a varint,
             // that header is the byte (4 << 3) | 0 = 0x20.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_loopVar1, writer);
             }
         }
@@ -223,7 +223,7 @@ if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.Thr
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Varints are read until the length-delimited block runs out. EndSubItem
                         // then returns the reader to the enclosing message.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             _item1.Add(reader.ReadInt32());
                         }
@@ -295,11 +295,11 @@ if (obj.GetType() != typeof(global::msg.gmloginMsg)) TypeModel.ThrowUnexpectedSu
 if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.jsdataModificationMsg), obj.GetType());
         int num;
         if(((int)(num = obj.dpid))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.batch))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         string str;
@@ -359,15 +359,15 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
         // Field numbers from 16 up need a two-byte header. For example, (16 << 3) | 0 = 128
         // encodes as 0x80 0x01, whereas field 15 as a string fits in one byte: (15 << 3) | 2 =
         // 0x7A.
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.resultMoney))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.stmp))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -506,7 +506,7 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
 if (obj.GetType() != typeof(global::msg.jsdataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.jsdataMsg), obj.GetType());
         int num;
         if(((int)(num = obj.dpid))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         string str;
@@ -551,31 +551,31 @@ if (obj.GetType() != typeof(global::msg.jsdataMsg)) TypeModel.ThrowUnexpectedSub
         if(((int)(num = obj.dian))!=default(int)) {
         // Like field 16 onwards elsewhere, fields 11 to 17 here keep single-byte headers only up
         // to 15. Field 16, (16 << 3) | 0 = 128, takes two bytes.
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.start_time))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.over_time))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.yixiazhong))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.batch))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.money))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         if(((int)(num = obj.updatetime))!=default(int)) {
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)((int)(num)), writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

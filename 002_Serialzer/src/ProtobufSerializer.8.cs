@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// key and the runtime type of value must agree, since each case casts value directly and a
     /// mismatch throws an InvalidCastException before anything is written to dest.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // A key outside 0 to 60 matches no case, so the call returns without writing anything and
         // raises no error. A caller that passes a wrong key gets an empty or short payload rather
@@ -211,7 +211,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// object. Value is the instance to fill or merge into and is passed through as it is. The
     /// caller casts the returned object back to the message type the key stands for.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each key here must map to the same message type as the same key in Serialize. If the two
         // tables drift apart, a message written under one type is read back as another, and its

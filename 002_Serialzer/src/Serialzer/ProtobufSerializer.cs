@@ -1,5 +1,3 @@
-namespace Serialzer
-{
     using ProtoBuf;
 
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
@@ -840,4 +838,3 @@ namespace Serialzer
             return obj;
         }
     }
-}

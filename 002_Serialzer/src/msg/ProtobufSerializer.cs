@@ -1,7 +1,6 @@
 using System;
 
-namespace msg
-{
+using msg;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System.Collections.Generic;
@@ -148,7 +147,7 @@ namespace msg
             int num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.name;
@@ -232,7 +231,7 @@ namespace msg
             int num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             // The password is written as a plain length-prefixed string with the same
@@ -264,19 +263,19 @@ namespace msg
             num = instance.province;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.area;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.city;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             str = instance.address;
@@ -288,14 +287,14 @@ namespace msg
             num = instance.balance;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             // creat_time is a 32-bit varint. The header byte for field 11 is 0x58 (11 << 3 | 0).
             num = instance.creat_time;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -474,13 +473,13 @@ namespace msg
             int num = instance.activityid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.activity_name;
@@ -513,13 +512,13 @@ namespace msg
             num = instance.start_time;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.over_time;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -659,7 +658,7 @@ namespace msg
             int num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.name;
@@ -709,19 +708,19 @@ namespace msg
             num = instance.balance;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.creat_time;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             num = instance.login_time;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             // The header byte for field 12 is 0x60 (12 << 3 | 0). A zero online value is not
@@ -729,7 +728,7 @@ namespace msg
             num = instance.online;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -1013,7 +1012,7 @@ namespace msg
             int num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.dpname;
@@ -1089,7 +1088,7 @@ namespace msg
             int num = instance.dpid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             List<roomWorksMsg> roomWorkInfo = instance.roomWorkInfo;
@@ -1109,4 +1108,3 @@ namespace msg
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
