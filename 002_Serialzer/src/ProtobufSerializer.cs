@@ -10,6 +10,80 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static readonly System.Collections.Generic.Dictionary<Type, int> knownTypes;
 
     /// <summary>
+    /// Maps each message type to the key under which Serialize and Deserialize handle it: its
+    /// index in this list.
+    /// </summary>
+    static ProtobufSerializer()
+    {
+        Type[] types =
+        {
+            typeof(msg.activityitemMsg),
+            typeof(msg.balanceMsg),
+            typeof(msg.changeMemberPasswordMsg),
+            typeof(msg.changeOperationNumMsg),
+            typeof(msg.changePassowordMsg),
+            typeof(msg.changePassowordResultMsg),
+            typeof(msg.chatMsg),
+            typeof(msg.configMsg),
+            typeof(msg.dataChangedMsg),
+            typeof(msg.delRoomMsg),
+            typeof(msg.dp),
+            typeof(msg.dpactivityMsg),
+            typeof(msg.dpForGM),
+            typeof(msg.dpForGMs),
+            typeof(msg.dpMsg),
+            typeof(msg.dpWorksMsg),
+            typeof(msg.getConfigMsg),
+            typeof(msg.getJsdatasAndRoomdatasMsg),
+            typeof(msg.getlatestmemberactivitydatasMsg),
+            typeof(msg.getmemberactivitydatasMsg),
+            typeof(msg.getmemberactivitydataswithidMsg),
+            typeof(msg.getMembersMsg),
+            typeof(msg.getModificationdatasMsg),
+            typeof(msg.getSettleAndRoomworksMsg),
+            typeof(msg.gmloginMsg),
+            typeof(msg.jsdataModificationMsg),
+            typeof(msg.jsdataMsg),
+            typeof(msg.jsNums),
+            typeof(msg.jsWorkMsg),
+            typeof(msg.letterMsg),
+            typeof(msg.lettersMsg),
+            typeof(msg.loginResult),
+            typeof(msg.memberactivitydataMsg),
+            typeof(msg.memberactivitydatawithidMsg),
+            typeof(msg.memberactivityMsg),
+            typeof(msg.memberformulaMsg),
+            typeof(msg.memberMsg),
+            typeof(msg.noticeMsg),
+            typeof(msg.noticesMsg),
+            typeof(msg.onlineAccountMsg),
+            typeof(msg.onlineDPs),
+            typeof(msg.orderMsg),
+            typeof(msg.regResult),
+            typeof(msg.roomdataModificationMsg),
+            typeof(msg.roomdataMsg),
+            typeof(msg.roomMsg),
+            typeof(msg.roomsMsg),
+            typeof(msg.roomWorksMsg),
+            typeof(msg.rqLogin),
+            typeof(msg.settleAndRoomworksListMsg),
+            typeof(msg.settleAndRoomworksMsg),
+            typeof(msg.settleMsg),
+            typeof(msg.sharedpMsg),
+            typeof(msg.testMsg),
+            typeof(msg.versionMsg),
+            typeof(msg.xmMsg),
+            typeof(msg.xmsMsg),
+            typeof(msg.ygMsg),
+            typeof(msg.ygsMsg),
+            typeof(msg.ysMsg),
+            typeof(msg.yssMsg),
+        };
+        knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
+        for (int key = 0; key < types.Length; key++) knownTypes.Add(types[key], key);
+    }
+
+    /// <summary>
     /// Writes an activityitemMsg using field numbers 1 to 3. These numbers are the wire contract,
     /// so renumbering a field makes older readers put its value into a different member. Any value
     /// equal to 0, null or "" is left out entirely. A reader therefore cannot tell "sent as zero"
