@@ -23,13 +23,12 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dataChangedMsg msg2 = new dataChangedMsg();
+                            instance = new dataChangedMsg();
                             // NoteObject registers the new object with the reader before any field
                             // is set, so reference tracking sees it in creation order. Creation
                             // waits until the first header, so a caller-supplied instance is
                             // filled in place instead of replaced.
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // ReadInt32 accepts the ten-byte sign-extended varint that WriteInt32
                         // produces for negatives, so negative values come back intact.
@@ -39,9 +38,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            dataChangedMsg msg3 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.num = source.ReadInt32();
                         break;
@@ -49,9 +47,8 @@ using msg;
                     case 3:
                         if (instance == null)
                         {
-                            dataChangedMsg msg4 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.config = source.ReadInt32();
                         break;
@@ -59,9 +56,8 @@ using msg;
                     case 4:
                         if (instance == null)
                         {
-                            dataChangedMsg msg5 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg5, source);
-                            instance = msg5;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.room = source.ReadInt32();
                         break;
@@ -69,9 +65,8 @@ using msg;
                     case 5:
                         if (instance == null)
                         {
-                            dataChangedMsg msg6 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg6, source);
-                            instance = msg6;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.xm = source.ReadInt32();
                         break;
@@ -79,9 +74,8 @@ using msg;
                     case 6:
                         if (instance == null)
                         {
-                            dataChangedMsg msg7 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg7, source);
-                            instance = msg7;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.ys = source.ReadInt32();
                         break;
@@ -89,9 +83,8 @@ using msg;
                     case 7:
                         if (instance == null)
                         {
-                            dataChangedMsg msg8 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg8, source);
-                            instance = msg8;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.yg = source.ReadInt32();
                         break;
@@ -99,9 +92,8 @@ using msg;
                     case 8:
                         if (instance == null)
                         {
-                            dataChangedMsg msg9 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg9, source);
-                            instance = msg9;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.modification = source.ReadInt32();
                         break;
@@ -112,9 +104,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dataChangedMsg msg10 = new dataChangedMsg();
-                            ProtoReader.NoteObject(msg10, source);
-                            instance = msg10;
+                            instance = new dataChangedMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -124,9 +115,8 @@ using msg;
             // method never returns null.
             if (instance == null)
             {
-                dataChangedMsg msg11 = new dataChangedMsg();
-                ProtoReader.NoteObject(msg11, source);
-                instance = msg11;
+                instance = new dataChangedMsg();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -176,9 +166,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            delRoomMsg msg2 = new delRoomMsg();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new delRoomMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.dpid = source.ReadInt32();
                         break;
@@ -186,9 +175,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            delRoomMsg msg3 = new delRoomMsg();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new delRoomMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // A null result leaves the current name unchanged instead of clearing it.
                         string str = source.ReadString();
@@ -201,9 +189,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            delRoomMsg msg5 = new delRoomMsg();
-                            ProtoReader.NoteObject(msg5, source);
-                            instance = msg5;
+                            instance = new delRoomMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -211,9 +198,8 @@ using msg;
             }
             if (instance == null)
             {
-                delRoomMsg msg4 = new delRoomMsg();
-                ProtoReader.NoteObject(msg4, source);
-                instance = msg4;
+                instance = new delRoomMsg();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -314,9 +300,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dp msg2 = new dp();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.dpid = source.ReadInt32();
                         break;
@@ -324,9 +309,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            dp msg3 = new dp();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -338,9 +322,8 @@ using msg;
                     case 3:
                         if (instance == null)
                         {
-                            dp msg4 = new dp();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -352,9 +335,8 @@ using msg;
                     case 4:
                         if (instance == null)
                         {
-                            dp msg5 = new dp();
-                            ProtoReader.NoteObject(msg5, source);
-                            instance = msg5;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -366,9 +348,8 @@ using msg;
                     case 5:
                         if (instance == null)
                         {
-                            dp msg6 = new dp();
-                            ProtoReader.NoteObject(msg6, source);
-                            instance = msg6;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -380,9 +361,8 @@ using msg;
                     case 6:
                         if (instance == null)
                         {
-                            dp msg7 = new dp();
-                            ProtoReader.NoteObject(msg7, source);
-                            instance = msg7;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.province = source.ReadInt32();
                         break;
@@ -390,9 +370,8 @@ using msg;
                     case 7:
                         if (instance == null)
                         {
-                            dp msg8 = new dp();
-                            ProtoReader.NoteObject(msg8, source);
-                            instance = msg8;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.area = source.ReadInt32();
                         break;
@@ -400,9 +379,8 @@ using msg;
                     case 8:
                         if (instance == null)
                         {
-                            dp msg9 = new dp();
-                            ProtoReader.NoteObject(msg9, source);
-                            instance = msg9;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.city = source.ReadInt32();
                         break;
@@ -410,9 +388,8 @@ using msg;
                     case 9:
                         if (instance == null)
                         {
-                            dp msg10 = new dp();
-                            ProtoReader.NoteObject(msg10, source);
-                            instance = msg10;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -424,9 +401,8 @@ using msg;
                     case 10:
                         if (instance == null)
                         {
-                            dp msg11 = new dp();
-                            ProtoReader.NoteObject(msg11, source);
-                            instance = msg11;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.balance = source.ReadInt32();
                         break;
@@ -434,9 +410,8 @@ using msg;
                     case 11:
                         if (instance == null)
                         {
-                            dp msg12 = new dp();
-                            ProtoReader.NoteObject(msg12, source);
-                            instance = msg12;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.creat_time = source.ReadInt32();
                         break;
@@ -444,9 +419,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dp msg13 = new dp();
-                            ProtoReader.NoteObject(msg13, source);
-                            instance = msg13;
+                            instance = new dp();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -454,9 +428,8 @@ using msg;
             }
             if (instance == null)
             {
-                dp msg14 = new dp();
-                ProtoReader.NoteObject(msg14, source);
-                instance = msg14;
+                instance = new dp();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -537,9 +510,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dpactivityMsg msg2 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.activityid = source.ReadInt32();
                         break;
@@ -547,9 +519,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            dpactivityMsg msg3 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.dpid = source.ReadInt32();
                         break;
@@ -557,9 +528,8 @@ using msg;
                     case 3:
                         if (instance == null)
                         {
-                            dpactivityMsg msg4 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         string str = source.ReadString();
                         if (str != null)
@@ -571,9 +541,8 @@ using msg;
                     case 4:
                         if (instance == null)
                         {
-                            dpactivityMsg msg5 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg5, source);
-                            instance = msg5;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // When the instance already holds a list, items read here are added after
                         // the ones it has, not swapped in for them.
@@ -609,9 +578,8 @@ using msg;
                     case 5:
                         if (instance == null)
                         {
-                            dpactivityMsg msg6 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg6, source);
-                            instance = msg6;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.start_time = source.ReadInt32();
                         break;
@@ -619,9 +587,8 @@ using msg;
                     case 6:
                         if (instance == null)
                         {
-                            dpactivityMsg msg7 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg7, source);
-                            instance = msg7;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.over_time = source.ReadInt32();
                         break;
@@ -629,9 +596,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dpactivityMsg msg9 = new dpactivityMsg();
-                            ProtoReader.NoteObject(msg9, source);
-                            instance = msg9;
+                            instance = new dpactivityMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -639,9 +605,8 @@ using msg;
             }
             if (instance == null)
             {
-                dpactivityMsg msg11 = new dpactivityMsg();
-                ProtoReader.NoteObject(msg11, source);
-                instance = msg11;
+                instance = new dpactivityMsg();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -748,9 +713,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dpForGM msg2 = new dpForGM();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.dpid = source.ReadInt32();
                         break;
@@ -758,9 +722,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            dpForGM msg3 = new dpForGM();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -772,9 +735,8 @@ using msg;
                     case 3:
                         if (instance == null)
                         {
-                            dpForGM msg4 = new dpForGM();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -786,9 +748,8 @@ using msg;
                     case 4:
                         if (instance == null)
                         {
-                            dpForGM msg5 = new dpForGM();
-                            ProtoReader.NoteObject(msg5, source);
-                            instance = msg5;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -800,9 +761,8 @@ using msg;
                     case 5:
                         if (instance == null)
                         {
-                            dpForGM msg6 = new dpForGM();
-                            ProtoReader.NoteObject(msg6, source);
-                            instance = msg6;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -814,9 +774,8 @@ using msg;
                     case 6:
                         if (instance == null)
                         {
-                            dpForGM msg7 = new dpForGM();
-                            ProtoReader.NoteObject(msg7, source);
-                            instance = msg7;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -828,9 +787,8 @@ using msg;
                     case 7:
                         if (instance == null)
                         {
-                            dpForGM msg8 = new dpForGM();
-                            ProtoReader.NoteObject(msg8, source);
-                            instance = msg8;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -842,9 +800,8 @@ using msg;
                     case 8:
                         if (instance == null)
                         {
-                            dpForGM msg9 = new dpForGM();
-                            ProtoReader.NoteObject(msg9, source);
-                            instance = msg9;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         str = source.ReadString();
                         if (str != null)
@@ -856,9 +813,8 @@ using msg;
                     case 9:
                         if (instance == null)
                         {
-                            dpForGM msg10 = new dpForGM();
-                            ProtoReader.NoteObject(msg10, source);
-                            instance = msg10;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.balance = source.ReadInt32();
                         break;
@@ -866,9 +822,8 @@ using msg;
                     case 10:
                         if (instance == null)
                         {
-                            dpForGM msg11 = new dpForGM();
-                            ProtoReader.NoteObject(msg11, source);
-                            instance = msg11;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.creat_time = source.ReadInt32();
                         break;
@@ -876,9 +831,8 @@ using msg;
                     case 11:
                         if (instance == null)
                         {
-                            dpForGM msg12 = new dpForGM();
-                            ProtoReader.NoteObject(msg12, source);
-                            instance = msg12;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.login_time = source.ReadInt32();
                         break;
@@ -886,9 +840,8 @@ using msg;
                     case 12:
                         if (instance == null)
                         {
-                            dpForGM msg13 = new dpForGM();
-                            ProtoReader.NoteObject(msg13, source);
-                            instance = msg13;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.online = source.ReadInt32();
                         break;
@@ -896,9 +849,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dpForGM msg14 = new dpForGM();
-                            ProtoReader.NoteObject(msg14, source);
-                            instance = msg14;
+                            instance = new dpForGM();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -906,9 +858,8 @@ using msg;
             }
             if (instance == null)
             {
-                dpForGM msg15 = new dpForGM();
-                ProtoReader.NoteObject(msg15, source);
-                instance = msg15;
+                instance = new dpForGM();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -953,9 +904,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dpForGMs msg2 = new dpForGMs();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new dpForGMs();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         List<dpForGM> dpForGMList = instance.dpForGMList;
                         if (dpForGMList == null)
@@ -983,9 +933,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dpForGMs msg4 = new dpForGMs();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dpForGMs();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -993,9 +942,8 @@ using msg;
             }
             if (instance == null)
             {
-                dpForGMs msg5 = new dpForGMs();
-                ProtoReader.NoteObject(msg5, source);
-                instance = msg5;
+                instance = new dpForGMs();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -1036,9 +984,8 @@ using msg;
                     case 1:
                         if (instance == null)
                         {
-                            dpMsg msg2 = new dpMsg();
-                            ProtoReader.NoteObject(msg2, source);
-                            instance = msg2;
+                            instance = new dpMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         instance.dpid = source.ReadInt32();
                         break;
@@ -1046,9 +993,8 @@ using msg;
                     case 2:
                         if (instance == null)
                         {
-                            dpMsg msg3 = new dpMsg();
-                            ProtoReader.NoteObject(msg3, source);
-                            instance = msg3;
+                            instance = new dpMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         string str = source.ReadString();
                         if (str != null)
@@ -1060,9 +1006,8 @@ using msg;
                     default:
                         if (instance == null)
                         {
-                            dpMsg msg4 = new dpMsg();
-                            ProtoReader.NoteObject(msg4, source);
-                            instance = msg4;
+                            instance = new dpMsg();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -1070,9 +1015,8 @@ using msg;
             }
             if (instance == null)
             {
-                dpMsg msg5 = new dpMsg();
-                ProtoReader.NoteObject(msg5, source);
-                instance = msg5;
+                instance = new dpMsg();
+                ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }

@@ -26,9 +26,8 @@ using ProtoBuf.Meta;
                         // member is filled.
                         if (value == null)
                         {
-                            msg.jsdataMsg value2 = new msg.jsdataMsg();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.jsdataMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.dpid = source.ReadInt32();
                         continue;
@@ -42,9 +41,8 @@ using ProtoBuf.Meta;
                                 case 2:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value3 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value3, source);
-                                        value = value3;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     // A null string leaves the member unchanged rather than
                                     // clearing it. An empty string read from the wire is assigned
@@ -58,9 +56,8 @@ using ProtoBuf.Meta;
                                 case 3:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value4 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value4, source);
-                                        value = value4;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -71,9 +68,8 @@ using ProtoBuf.Meta;
                                 case 4:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value5 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value5, source);
-                                        value = value5;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -84,9 +80,8 @@ using ProtoBuf.Meta;
                                 case 5:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value6 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value6, source);
-                                        value = value6;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -97,9 +92,8 @@ using ProtoBuf.Meta;
                                 case 6:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value7 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value7, source);
-                                        value = value7;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -110,9 +104,8 @@ using ProtoBuf.Meta;
                                 case 7:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value8 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value8, source);
-                                        value = value8;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -123,9 +116,8 @@ using ProtoBuf.Meta;
                                 case 8:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value9 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value9, source);
-                                        value = value9;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -136,9 +128,8 @@ using ProtoBuf.Meta;
                                 case 9:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value10 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value10, source);
-                                        value = value10;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -149,9 +140,8 @@ using ProtoBuf.Meta;
                                 case 10:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value11 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value11, source);
-                                        value = value11;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     if ((str = source.ReadString()) != null)
                                     {
@@ -162,45 +152,40 @@ using ProtoBuf.Meta;
                                 case 11:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value12 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value12, source);
-                                        value = value12;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.dian = source.ReadInt32();
                                     continue;
                                 case 12:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value13 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value13, source);
-                                        value = value13;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.start_time = source.ReadInt32();
                                     continue;
                                 case 13:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value14 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value14, source);
-                                        value = value14;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.over_time = source.ReadInt32();
                                     continue;
                                 case 14:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value15 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value15, source);
-                                        value = value15;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.yixiazhong = source.ReadInt32();
                                     continue;
                                 case 15:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value16 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value16, source);
-                                        value = value16;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.batch = source.ReadInt32();
                                     continue;
@@ -209,18 +194,16 @@ using ProtoBuf.Meta;
                                 case 0x10:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value17 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value17, source);
-                                        value = value17;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.money = source.ReadInt32();
                                     continue;
                                 case 0x11:
                                     if (value == null)
                                     {
-                                        msg.jsdataMsg value18 = new msg.jsdataMsg();
-                                        ProtoReader.NoteObject(value18, source);
-                                        value = value18;
+                                        value = new msg.jsdataMsg();
+                                        ProtoReader.NoteObject(value, source);
                                     }
                                     value.updatetime = source.ReadInt32();
                                     continue;
@@ -229,9 +212,8 @@ using ProtoBuf.Meta;
                             // on the object so a later Write can emit them again unchanged.
                             if (value == null)
                             {
-                                msg.jsdataMsg value19 = new msg.jsdataMsg();
-                                ProtoReader.NoteObject(value19, source);
-                                value = value19;
+                                value = new msg.jsdataMsg();
+                                ProtoReader.NoteObject(value, source);
                             }
                             // AppendExtensionData consumes the unknown field's payload. Skipping
                             // this call would leave the reader positioned mid-field.
@@ -244,9 +226,8 @@ using ProtoBuf.Meta;
             // with default members.
             if (value == null)
             {
-                msg.jsdataMsg value20 = new msg.jsdataMsg();
-                ProtoReader.NoteObject(value20, source);
-                value = value20;
+                value = new msg.jsdataMsg();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }
@@ -310,18 +291,16 @@ using ProtoBuf.Meta;
                     case 1:
                         if (value == null)
                         {
-                            msg.jsNums value2 = new msg.jsNums();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.jsNums();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.dpid = source.ReadInt32();
                         continue;
                     case 2:
                         if (value == null)
                         {
-                            msg.jsNums value3 = new msg.jsNums();
-                            ProtoReader.NoteObject(value3, source);
-                            value = value3;
+                            value = new msg.jsNums();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.room = source.ReadInt32();
                         continue;
@@ -329,9 +308,8 @@ using ProtoBuf.Meta;
                         {
                             if (value == null)
                             {
-                                msg.jsNums value4 = new msg.jsNums();
-                                ProtoReader.NoteObject(value4, source);
-                                value = value4;
+                                value = new msg.jsNums();
+                                ProtoReader.NoteObject(value, source);
                             }
                             // The list is taken from the instance when one exists, so incoming
                             // entries are added after the current contents instead of replacing
@@ -374,9 +352,8 @@ using ProtoBuf.Meta;
                     default:
                         if (value == null)
                         {
-                            msg.jsNums value5 = new msg.jsNums();
-                            ProtoReader.NoteObject(value5, source);
-                            value = value5;
+                            value = new msg.jsNums();
+                            ProtoReader.NoteObject(value, source);
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -384,9 +361,8 @@ using ProtoBuf.Meta;
             }
             if (value == null)
             {
-                msg.jsNums value6 = new msg.jsNums();
-                ProtoReader.NoteObject(value6, source);
-                value = value6;
+                value = new msg.jsNums();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }
@@ -504,126 +480,112 @@ using ProtoBuf.Meta;
                     case 1:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value2 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.dpid = source.ReadInt32();
                         continue;
                     case 2:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value3 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value3, source);
-                            value = value3;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.num = source.ReadInt32();
                         continue;
                     case 3:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value4 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value4, source);
-                            value = value4;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.room = source.ReadInt32();
                         continue;
                     case 4:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value5 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value5, source);
-                            value = value5;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.xm = source.ReadInt32();
                         continue;
                     case 5:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value6 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value6, source);
-                            value = value6;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.ys = source.ReadInt32();
                         continue;
                     case 6:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value7 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value7, source);
-                            value = value7;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.xm1 = source.ReadInt32();
                         continue;
                     case 7:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value8 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value8, source);
-                            value = value8;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.ys1 = source.ReadInt32();
                         continue;
                     case 8:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value9 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value9, source);
-                            value = value9;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.xm2 = source.ReadInt32();
                         continue;
                     case 9:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value10 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value10, source);
-                            value = value10;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.ys2 = source.ReadInt32();
                         continue;
                     case 10:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value11 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value11, source);
-                            value = value11;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.dian = source.ReadInt32();
                         continue;
                     case 11:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value12 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value12, source);
-                            value = value12;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.start_time = source.ReadInt32();
                         continue;
                     case 12:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value13 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value13, source);
-                            value = value13;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.over_time = source.ReadInt32();
                         continue;
                     case 13:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value14 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value14, source);
-                            value = value14;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.yixiazhong = source.ReadInt32();
                         continue;
                     case 14:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value15 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value15, source);
-                            value = value15;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.batch = source.ReadInt32();
                         continue;
@@ -632,9 +594,8 @@ using ProtoBuf.Meta;
                     default:
                         if (value == null)
                         {
-                            msg.jsWorkMsg value16 = new msg.jsWorkMsg();
-                            ProtoReader.NoteObject(value16, source);
-                            value = value16;
+                            value = new msg.jsWorkMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -643,9 +604,8 @@ using ProtoBuf.Meta;
             // With no fields at all, the result is still a fresh default instance, never null.
             if (value == null)
             {
-                msg.jsWorkMsg value17 = new msg.jsWorkMsg();
-                ProtoReader.NoteObject(value17, source);
-                value = value17;
+                value = new msg.jsWorkMsg();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }
@@ -766,36 +726,32 @@ using ProtoBuf.Meta;
                     case 1:
                         if (value == null)
                         {
-                            msg.letterMsg value2 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.receiver_dpid = source.ReadInt32();
                         continue;
                     case 2:
                         if (value == null)
                         {
-                            msg.letterMsg value3 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value3, source);
-                            value = value3;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.receiver_num = source.ReadInt32();
                         continue;
                     case 3:
                         if (value == null)
                         {
-                            msg.letterMsg value4 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value4, source);
-                            value = value4;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.sender_dpid = source.ReadInt32();
                         continue;
                     case 4:
                         if (value == null)
                         {
-                            msg.letterMsg value5 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value5, source);
-                            value = value5;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.sender_num = source.ReadInt32();
                         continue;
@@ -803,9 +759,8 @@ using ProtoBuf.Meta;
                         {
                             if (value == null)
                             {
-                                msg.letterMsg value6 = new msg.letterMsg();
-                                ProtoReader.NoteObject(value6, source);
-                                value = value6;
+                                value = new msg.letterMsg();
+                                ProtoReader.NoteObject(value, source);
                             }
                             string str;
                             if ((str = source.ReadString()) != null)
@@ -818,9 +773,8 @@ using ProtoBuf.Meta;
                         {
                             if (value == null)
                             {
-                                msg.letterMsg value7 = new msg.letterMsg();
-                                ProtoReader.NoteObject(value7, source);
-                                value = value7;
+                                value = new msg.letterMsg();
+                                ProtoReader.NoteObject(value, source);
                             }
                             string str2;
                             if ((str2 = source.ReadString()) != null)
@@ -832,9 +786,8 @@ using ProtoBuf.Meta;
                     case 7:
                         if (value == null)
                         {
-                            msg.letterMsg value8 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value8, source);
-                            value = value8;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.time = source.ReadInt32();
                         continue;
@@ -842,9 +795,8 @@ using ProtoBuf.Meta;
                         {
                             if (value == null)
                             {
-                                msg.letterMsg value9 = new msg.letterMsg();
-                                ProtoReader.NoteObject(value9, source);
-                                value = value9;
+                                value = new msg.letterMsg();
+                                ProtoReader.NoteObject(value, source);
                             }
                             string str3;
                             if ((str3 = source.ReadString()) != null)
@@ -856,36 +808,32 @@ using ProtoBuf.Meta;
                     case 9:
                         if (value == null)
                         {
-                            msg.letterMsg value10 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value10, source);
-                            value = value10;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.enclosure = source.ReadInt32();
                         continue;
                     case 10:
                         if (value == null)
                         {
-                            msg.letterMsg value11 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value11, source);
-                            value = value11;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.count = source.ReadInt32();
                         continue;
                     case 11:
                         if (value == null)
                         {
-                            msg.letterMsg value12 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value12, source);
-                            value = value12;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.isread = source.ReadInt32();
                         continue;
                     case 12:
                         if (value == null)
                         {
-                            msg.letterMsg value13 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value13, source);
-                            value = value13;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.isreceived = source.ReadInt32();
                         continue;
@@ -894,9 +842,8 @@ using ProtoBuf.Meta;
                     default:
                         if (value == null)
                         {
-                            msg.letterMsg value14 = new msg.letterMsg();
-                            ProtoReader.NoteObject(value14, source);
-                            value = value14;
+                            value = new msg.letterMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -906,9 +853,8 @@ using ProtoBuf.Meta;
             // relies on when adding each entry.
             if (value == null)
             {
-                msg.letterMsg value15 = new msg.letterMsg();
-                ProtoReader.NoteObject(value15, source);
-                value = value15;
+                value = new msg.letterMsg();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }
@@ -978,27 +924,24 @@ using ProtoBuf.Meta;
                     case 1:
                         if (value == null)
                         {
-                            msg.lettersMsg value2 = new msg.lettersMsg();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.time = source.ReadInt32();
                         continue;
                     case 2:
                         if (value == null)
                         {
-                            msg.lettersMsg value3 = new msg.lettersMsg();
-                            ProtoReader.NoteObject(value3, source);
-                            value = value3;
+                            value = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.dpid = source.ReadInt32();
                         continue;
                     case 3:
                         if (value == null)
                         {
-                            msg.lettersMsg value4 = new msg.lettersMsg();
-                            ProtoReader.NoteObject(value4, source);
-                            value = value4;
+                            value = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.num = source.ReadInt32();
                         continue;
@@ -1006,9 +949,8 @@ using ProtoBuf.Meta;
                         {
                             if (value == null)
                             {
-                                msg.lettersMsg value5 = new msg.lettersMsg();
-                                ProtoReader.NoteObject(value5, source);
-                                value = value5;
+                                value = new msg.lettersMsg();
+                                ProtoReader.NoteObject(value, source);
                             }
                             // When an instance was passed in, reading starts from its letters
                             // list, so the decoded letters come after any it already holds.
@@ -1040,9 +982,8 @@ using ProtoBuf.Meta;
                     default:
                         if (value == null)
                         {
-                            msg.lettersMsg value6 = new msg.lettersMsg();
-                            ProtoReader.NoteObject(value6, source);
-                            value = value6;
+                            value = new msg.lettersMsg();
+                            ProtoReader.NoteObject(value, source);
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -1052,9 +993,8 @@ using ProtoBuf.Meta;
             // values.
             if (value == null)
             {
-                msg.lettersMsg value7 = new msg.lettersMsg();
-                ProtoReader.NoteObject(value7, source);
-                value = value7;
+                value = new msg.lettersMsg();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }
@@ -1093,18 +1033,16 @@ using ProtoBuf.Meta;
                     case 1:
                         if (value == null)
                         {
-                            msg.loginResult value2 = new msg.loginResult();
-                            ProtoReader.NoteObject(value2, source);
-                            value = value2;
+                            value = new msg.loginResult();
+                            ProtoReader.NoteObject(value, source);
                         }
                         value.result = source.ReadInt32();
                         continue;
                     default:
                         if (value == null)
                         {
-                            msg.loginResult value3 = new msg.loginResult();
-                            ProtoReader.NoteObject(value3, source);
-                            value = value3;
+                            value = new msg.loginResult();
+                            ProtoReader.NoteObject(value, source);
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -1113,9 +1051,8 @@ using ProtoBuf.Meta;
             // An empty payload still produces a loginResult whose result is zero.
             if (value == null)
             {
-                msg.loginResult value4 = new msg.loginResult();
-                ProtoReader.NoteObject(value4, source);
-                value = value4;
+                value = new msg.loginResult();
+                ProtoReader.NoteObject(value, source);
             }
             return value;
         }

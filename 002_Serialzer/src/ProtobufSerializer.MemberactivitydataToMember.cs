@@ -86,13 +86,13 @@
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             // The instance is created lazily and registered with the reader
                             // through NoteObject before any field is stored. This keeps the
                             // reader's object tracking pointing at the same instance that is
                             // returned.
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // The string is assigned only when it is not null, so an existing value on
                         // a merged object is kept otherwise.
@@ -104,16 +104,16 @@
                         }
                         continue;
                     case 2:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.activitytime = reader.ReadInt32();
                         continue;
                     case 3:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string xm = reader.ReadString();
                         if (xm != null)
@@ -123,37 +123,37 @@
                         }
                         continue;
                     case 4:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.money = reader.ReadInt32();
                         continue;
                     case 5:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.integral = reader.ReadInt32();
                         continue;
                     case 6:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.curbalance = reader.ReadInt32();
                         continue;
                     case 7:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.curintegral = reader.ReadInt32();
                         continue;
                     case 8:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.activitytype = reader.ReadInt32();
                         continue;
@@ -161,9 +161,9 @@
                     // instead of being skipped. It is written back by Write, so data from a wider
                     // schema is not lost.
                     default:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                            obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         continue;
@@ -171,9 +171,9 @@
             }
             // An empty stream still yields a fresh object with all members at their defaults,
             // never null.
-            if ((object)obj == null)
+            if (obj == null)
             {
-                msg.memberactivitydataMsg memberactivitydataMsg = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydataMsg, reader); obj = memberactivitydataMsg;
+                obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -263,9 +263,9 @@
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string dpname = reader.ReadString();
                         // The string is assigned only when not null, so a merged target keeps its
@@ -274,78 +274,78 @@
                             obj.dpname = dpname;
                         continue;
                     case 2:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.activitytime = reader.ReadInt32();
                         continue;
                     case 3:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string xm = reader.ReadString();
                         if (xm != null)
                             obj.xm = xm;
                         continue;
                     case 4:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.money = reader.ReadInt32();
                         continue;
                     case 5:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.integral = reader.ReadInt32();
                         continue;
                     case 6:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.curbalance = reader.ReadInt32();
                         continue;
                     case 7:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.curintegral = reader.ReadInt32();
                         continue;
                     case 8:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.activitytype = reader.ReadInt32();
                         continue;
                     // Field 9 is the only field this record adds over memberactivitydataMsg.
                     case 9:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.memberid = reader.ReadInt32();
                         continue;
                     // Unrecognised fields are kept as extension data instead of being discarded.
                     default:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                            obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         continue;
                 }
             }
             // An empty input still produces a new default instance.
-            if ((object)obj == null)
+            if (obj == null)
             {
-                msg.memberactivitydatawithidMsg memberactivitydatawithidMsg = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivitydatawithidMsg, reader); obj = memberactivitydatawithidMsg;
+                obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -413,37 +413,37 @@
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.dpid = reader.ReadInt32();
                         continue;
                     case 2:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.memberid = reader.ReadInt32();
                         continue;
                     case 3:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.money = reader.ReadInt32();
                         continue;
                     case 4:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.integral = reader.ReadInt32();
                         continue;
                     case 5:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string activity = reader.ReadString();
                         // This assignment is skipped on null so that a merged object keeps its
@@ -452,26 +452,26 @@
                             obj.activity = activity;
                         continue;
                     case 6:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.activitytype = reader.ReadInt32();
                         continue;
                     // Unknown field numbers go to extension data.
                     default:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                            obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         continue;
                 }
             }
             // An empty stream still returns a new instance.
-            if ((object)obj == null)
+            if (obj == null)
             {
-                msg.memberactivityMsg memberactivityMsg = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberactivityMsg, reader); obj = memberactivityMsg;
+                obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -559,82 +559,82 @@
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.dpid = reader.ReadInt32();
                         continue;
                     case 2:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.recharge_percent = reader.ReadInt32();
                         continue;
                     case 3:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.recharge_constant = reader.ReadInt32();
                         continue;
                     case 4:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.consume_percent = reader.ReadInt32();
                         continue;
                     case 5:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.consume_constant = reader.ReadInt32();
                         continue;
                     case 6:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.member_validity = reader.ReadInt32();
                         continue;
                     case 7:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.discount_percent = reader.ReadInt32();
                         continue;
                     case 8:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.integral_exchangerate = reader.ReadInt32();
                         continue;
                     case 9:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.exchange_isopen = reader.ReadInt32();
                         continue;
                     // Unknown fields are preserved in extension data.
                     default:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                            obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         continue;
                 }
             }
             // An empty message yields a default instance, never null.
-            if ((object)obj == null)
+            if (obj == null)
             {
-                msg.memberformulaMsg memberformulaMsg = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberformulaMsg, reader); obj = memberformulaMsg;
+                obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -736,23 +736,23 @@
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.serid = reader.ReadInt32();
                         continue;
                     case 2:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.dpid = reader.ReadInt32();
                         continue;
                     case 3:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string phone = reader.ReadString();
                         // A null result leaves the existing phone unchanged.
@@ -760,60 +760,60 @@
                             obj.phone = phone;
                         continue;
                     case 4:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.balance = reader.ReadInt32();
                         continue;
                     case 5:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.integral = reader.ReadInt32();
                         continue;
                     case 6:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string source = reader.ReadString();
                         if (source != null)
                             obj.source = source;
                         continue;
                     case 7:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.validity = reader.ReadInt32();
                         continue;
                     case 8:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.updatetime = reader.ReadInt32();
                         continue;
                     case 9:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.sourceid = reader.ReadInt32();
                         continue;
                     case 10:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.rechargetime = reader.ReadInt32();
                         continue;
                     case 11:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string password = reader.ReadString();
                         // A null result leaves the existing password unchanged.
@@ -822,18 +822,18 @@
                         continue;
                     // Unknown fields are stored as extension data and emitted again by Write.
                     default:
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
-                            msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                            obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         continue;
                 }
             }
             // An empty stream still returns a new default memberMsg.
-            if ((object)obj == null)
+            if (obj == null)
             {
-                msg.memberMsg memberMsg = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject((object)memberMsg, reader); obj = memberMsg;
+                obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }

@@ -21,12 +21,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // The instance is created lazily inside each branch. A call that passes an
                 // existing object therefore never allocates, and every path below can assume value
                 // is set.
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
                     // NoteObject registers the new instance with the reader before any of its
                     // fields are filled.
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 // Field 1 is read as a varint int32. A value such as 300 arrives as the two bytes
                 // AC 02 after the header byte 08.
@@ -41,10 +40,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 // A null result leaves the existing value untouched. A zero-length string on the
@@ -58,10 +56,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -72,10 +69,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 4) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.receivable = number;
@@ -84,10 +80,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 5) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.receive = number;
@@ -96,10 +91,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 6) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.batch = number;
@@ -108,10 +102,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 7) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -122,10 +115,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 8) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomdataMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.updatetime = number;
@@ -133,10 +125,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             // Reached only for field numbers this type does not know, because every handled field
             // ends with continue. An unknown field still forces the instance to exist.
-            if ((object)value == null) {
-                global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.roomdataMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             // Unknown fields are kept in the object's extension storage, not dropped. The matching
             // Write re-emits them, so data from a newer schema survives a read and write through
@@ -145,10 +136,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Input with no fields at all still yields a fresh instance. These Read methods never
         // return null.
-        if ((object)value == null) {
-            global::msg.roomdataMsg created = new global::msg.roomdataMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.roomdataMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -227,10 +217,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomMsg created = new global::msg.roomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -239,10 +228,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomMsg created = new global::msg.roomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.id = number;
@@ -252,10 +240,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomMsg created = new global::msg.roomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -266,10 +253,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 4) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomMsg created = new global::msg.roomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.status = number;
@@ -278,10 +264,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 5) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomMsg created = new global::msg.roomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -289,17 +274,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.roomMsg created = new global::msg.roomMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.roomMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.roomMsg created = new global::msg.roomMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.roomMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -345,10 +328,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomsMsg created = new global::msg.roomsMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomsMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 List<global::msg.roomMsg> list = value.roomInfo;
                 if (list == null) {
@@ -371,17 +353,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 } while (reader.TryReadFieldHeader(tag));
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.roomsMsg created = new global::msg.roomsMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.roomsMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.roomsMsg created = new global::msg.roomsMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.roomsMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -440,10 +420,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomWorksMsg created = new global::msg.roomWorksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomWorksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -452,10 +431,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomWorksMsg created = new global::msg.roomWorksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomWorksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.room = number;
@@ -464,10 +442,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.roomWorksMsg created = new global::msg.roomWorksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.roomWorksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 List<global::msg.jsWorkMsg> list = value.jsWorkInfo;
                 if (list == null) {
@@ -485,17 +462,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 } while (reader.TryReadFieldHeader(number));
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.roomWorksMsg created = new global::msg.roomWorksMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.roomWorksMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.roomWorksMsg created = new global::msg.roomWorksMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.roomWorksMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -566,10 +541,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.rqLogin created = new global::msg.rqLogin();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.rqLogin();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.clientType = number;
@@ -578,10 +552,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.rqLogin created = new global::msg.rqLogin();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.rqLogin();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -590,10 +563,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.rqLogin created = new global::msg.rqLogin();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.rqLogin();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.num = number;
@@ -603,10 +575,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 4) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.rqLogin created = new global::msg.rqLogin();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.rqLogin();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -617,10 +588,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 5) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.rqLogin created = new global::msg.rqLogin();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.rqLogin();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -628,17 +598,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.rqLogin created = new global::msg.rqLogin();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.rqLogin();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.rqLogin created = new global::msg.rqLogin();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.rqLogin();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -690,10 +658,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleAndRoomworksListMsg created = new global::msg.settleAndRoomworksListMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleAndRoomworksListMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -702,10 +669,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleAndRoomworksListMsg created = new global::msg.settleAndRoomworksListMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleAndRoomworksListMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 List<global::msg.settleAndRoomworksMsg> list = value.settleAndRoomworksInfo;
                 if (list == null) {
@@ -721,17 +687,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 } while (reader.TryReadFieldHeader(number));
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.settleAndRoomworksListMsg created = new global::msg.settleAndRoomworksListMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.settleAndRoomworksListMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.settleAndRoomworksListMsg created = new global::msg.settleAndRoomworksListMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.settleAndRoomworksListMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -758,7 +722,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // Only a null sub-object is left out. A present one whose fields are all zero or empty is
         // still written as a header with zero length. A reader then creates an instance, so after
         // a round trip it is non-null.
-        if ((object)settle == null) {
+        if (settle == null) {
         }
         else {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
@@ -771,7 +735,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::msg.roomWorksMsg roomWorks = value.roomWorks;
-        if ((object)roomWorks == null) {
+        if (roomWorks == null) {
         }
         else {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
@@ -795,10 +759,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleAndRoomworksMsg created = new global::msg.settleAndRoomworksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleAndRoomworksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -808,10 +771,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleAndRoomworksMsg created = new global::msg.settleAndRoomworksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleAndRoomworksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 // The existing settle is passed in so that a repeated field 2 merges into one
                 // instance. A later occurrence overwrites only the fields it carries and leaves
@@ -831,10 +793,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleAndRoomworksMsg created = new global::msg.settleAndRoomworksMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleAndRoomworksMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 // Same merge rule as for settle: an existing roomWorks object is filled in place
                 // and its job list is extended, not cleared.
@@ -848,17 +809,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.settleAndRoomworksMsg created = new global::msg.settleAndRoomworksMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.settleAndRoomworksMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.settleAndRoomworksMsg created = new global::msg.settleAndRoomworksMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.settleAndRoomworksMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -954,10 +913,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 1) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.dpid = number;
@@ -966,10 +924,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 2) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.room = number;
@@ -978,10 +935,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 3) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.receivable = number;
@@ -990,10 +946,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 4) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.receive = number;
@@ -1003,10 +958,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 5) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -1017,10 +971,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 6) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.batch = number;
@@ -1029,10 +982,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 7) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 number = reader.ReadInt32();
                 value.memberid = number;
@@ -1041,10 +993,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (field != 8) {
             }
             else {
-                if ((object)value == null) {
-                    global::msg.settleMsg created = new global::msg.settleMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                    value = created;
+                if (value == null) {
+                    value = new global::msg.settleMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 text = reader.ReadString();
                 if (text != null) {
@@ -1052,17 +1003,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)value == null) {
-                global::msg.settleMsg created = new global::msg.settleMsg();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+            if (value == null) {
+                value = new global::msg.settleMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
         }
-        if ((object)value == null) {
-            global::msg.settleMsg created = new global::msg.settleMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new global::msg.settleMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }

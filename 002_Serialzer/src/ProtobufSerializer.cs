@@ -150,31 +150,31 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // The object is created only on the first field. NoteObject registers it with
                     // the reader straight away, so that reference tracking in the reader sees the
                     // same instance that is returned.
-                    if (obj == null) { msg.activityitemMsg tmp = new msg.activityitemMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
                     string newPart = source.ReadString();
                     // A null string leaves the current value in place instead of overwriting it,
                     // which keeps merge semantics.
                     if (newPart != null) obj.name = newPart;
                     break;
                 case 2:
-                    if (obj == null) { msg.activityitemMsg tmp = new msg.activityitemMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.money = source.ReadInt32();
                     break;
                 case 3:
-                    if (obj == null) { msg.activityitemMsg tmp = new msg.activityitemMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.integral = source.ReadInt32();
                     break;
                 default:
                     // Any field number not listed is stored on the object as extension data rather
                     // than skipped. This is what lets Write send it back out unchanged.
-                    if (obj == null) { msg.activityitemMsg tmp = new msg.activityitemMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty message with no fields at all still yields a non-null object, so callers never
         // get null back.
-        if (obj == null) { msg.activityitemMsg tmp = new msg.activityitemMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -221,20 +221,20 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.balanceMsg tmp = new msg.balanceMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.balanceMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.balanceMsg tmp = new msg.balanceMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.balanceMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.balance = source.ReadInt32();
                     break;
                 default:
-                    if (obj == null) { msg.balanceMsg tmp = new msg.balanceMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.balanceMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.balanceMsg tmp = new msg.balanceMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.balanceMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -290,25 +290,25 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.changeMemberPasswordMsg tmp = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.changeMemberPasswordMsg tmp = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.serid = source.ReadInt32();
                     break;
                 case 3:
-                    if (obj == null) { msg.changeMemberPasswordMsg tmp = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
                     string newPart = source.ReadString();
                     if (newPart != null) obj.newPassword = newPart;
                     break;
                 default:
-                    if (obj == null) { msg.changeMemberPasswordMsg tmp = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.changeMemberPasswordMsg tmp = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -352,20 +352,20 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.changeOperationNumMsg tmp = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.changeOperationNumMsg tmp = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.newNum = source.ReadInt32();
                     break;
                 default:
-                    if (obj == null) { msg.changeOperationNumMsg tmp = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.changeOperationNumMsg tmp = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.changeOperationNumMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -420,25 +420,25 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.changePassowordMsg tmp = new msg.changePassowordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.changePassowordMsg tmp = new msg.changePassowordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.num = source.ReadInt32();
                     break;
                 case 3:
-                    if (obj == null) { msg.changePassowordMsg tmp = new msg.changePassowordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
                     string newPart = source.ReadString();
                     if (newPart != null) obj.password = newPart;
                     break;
                 default:
-                    if (obj == null) { msg.changePassowordMsg tmp = new msg.changePassowordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.changePassowordMsg tmp = new msg.changePassowordMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -491,24 +491,24 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.changePassowordResultMsg tmp = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.changePassowordResultMsg tmp = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.num = source.ReadInt32();
                     break;
                 case 3:
-                    if (obj == null) { msg.changePassowordResultMsg tmp = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.result = source.ReadInt32();
                     break;
                 default:
-                    if (obj == null) { msg.changePassowordResultMsg tmp = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.changePassowordResultMsg tmp = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.changePassowordResultMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -594,37 +594,37 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.type = source.ReadInt32();
                     break;
                 case 3:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.sender = source.ReadInt32();
                     break;
                 case 4:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.reciver = source.ReadInt32();
                     break;
                 case 5:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.time = source.ReadInt32();
                     break;
                 case 6:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     string newPart = source.ReadString();
                     if (newPart != null) obj.content = newPart;
                     break;
                 default:
-                    if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.chatMsg tmp = new msg.chatMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -775,11 +775,11 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.dpid = source.ReadInt32();
                     break;
                 case 2:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     // newPart is declared in this case, but all the sections of a switch share one
                     // scope. Cases 3, 5 and 9 therefore reuse it, and declaring it again in one of
                     // them would not compile.
@@ -787,63 +787,63 @@ public sealed partial class ProtobufSerializer : TypeModel
                     if (newPart != null) obj.dp_name = newPart;
                     break;
                 case 3:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     // Assigned here without a declaration, because the declaration above is in
                     // scope, even though that case may never have run.
                     newPart = source.ReadString();
                     if (newPart != null) obj.dp_phone = newPart;
                     break;
                 case 4:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.num = source.ReadInt32();
                     break;
                 case 5:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     newPart = source.ReadString();
                     if (newPart != null) obj.name = newPart;
                     break;
                 case 6:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.province_code = source.ReadInt32();
                     break;
                 case 7:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.area_code = source.ReadInt32();
                     break;
                 case 8:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.city_code = source.ReadInt32();
                     break;
                 case 9:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     newPart = source.ReadString();
                     if (newPart != null) obj.address = newPart;
                     break;
                 case 10:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.balance = source.ReadInt32();
                     break;
                 case 11:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.creat_time = source.ReadInt32();
                     break;
                 case 12:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.login_times = source.ReadInt32();
                     break;
                 case 13:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     obj.login_time = source.ReadInt32();
                     break;
                 default:
-                    if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     // Unknown numbers, including any above 13, are kept as extension data on the
                     // object.
                     source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (obj == null) { msg.configMsg tmp = new msg.configMsg(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+        if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
