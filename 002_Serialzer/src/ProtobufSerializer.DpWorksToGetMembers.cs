@@ -74,7 +74,7 @@
         {
             // Only the exact type is accepted. A subclass would lose the members this method does
             // not know, so it is rejected with an exception instead.
-            if ((object) instance.GetType() != typeof(global::msg.getConfigMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getConfigMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getConfigMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getConfigMsg), instance.GetType());
             int num;
             // A zero is never written. A reader sees the field as absent and keeps whatever the
             // new object already holds, so zero round-trips only if that value is zero. Field 1 as
@@ -136,7 +136,7 @@
         /// </summary>
         private static void Write(global::msg.getJsdatasAndRoomdatasMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object) instance.GetType() != typeof(global::msg.getJsdatasAndRoomdatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getJsdatasAndRoomdatasMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getJsdatasAndRoomdatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getJsdatasAndRoomdatasMsg), instance.GetType());
             int num;
             if((num = instance.dpid) != default(int))
             {
@@ -316,7 +316,7 @@
         /// </summary>
         private static void Write(global::msg.getlatestmemberactivitydatasMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object) instance.GetType() != typeof(global::msg.getlatestmemberactivitydatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getlatestmemberactivitydatasMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getlatestmemberactivitydatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getlatestmemberactivitydatasMsg), instance.GetType());
             int num;
             if((num = instance.start_time) != default(int))
             {
@@ -376,7 +376,7 @@
         /// </summary>
         private static void Write(global::msg.getmemberactivitydatasMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object) instance.GetType() != typeof(global::msg.getmemberactivitydatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getmemberactivitydatasMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getmemberactivitydatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getmemberactivitydatasMsg), instance.GetType());
             int num;
             if((num = instance.memberid) != default(int))
             {
@@ -508,7 +508,7 @@
         /// </summary>
         private static void Write(global::msg.getmemberactivitydataswithidMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object) instance.GetType() != typeof(global::msg.getmemberactivitydataswithidMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getmemberactivitydataswithidMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getmemberactivitydataswithidMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getmemberactivitydataswithidMsg), instance.GetType());
             int num;
             var memberactivitydataswithid = instance.memberactivitydataswithid;
             if(memberactivitydataswithid != null)
@@ -602,7 +602,7 @@
         /// </summary>
         private static void Write(global::msg.getMembersMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object) instance.GetType() != typeof(global::msg.getMembersMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getMembersMsg), instance.GetType());
+            if (instance.GetType() != typeof(global::msg.getMembersMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getMembersMsg), instance.GetType());
             int num;
             if((num = instance.dpid) != default(int))
             {

@@ -16,23 +16,23 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
         // Zero is never written, so a zero and an absent field look the same on the wire. On read,
         // an absent field leaves the property untouched, so a zero comes back as zero only if the
         // target already holds zero.
-        if(((int)(num = obj.dpid))!=default(int)) {
+        if((num = obj.dpid) != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // WriteInt32 encodes negatives as ten-byte varints. For example, -1 takes ten bytes, while
         // 300 takes two (0xAC 0x02).
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.start_time))!=default(int)) {
+        if((num = obj.start_time) != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.howlong))!=default(int)) {
+        if((num = obj.howlong) != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.updatetime))!=default(int)) {
+        if((num = obj.updatetime) != default(int)) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         // The list is enumerated as it stands during the write. Elements are written in
         // enumeration order, which is the order Read appends them.
@@ -47,17 +47,17 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
             ProtoWriter.EndSubItem(st1, writer);
             }
         }
-        if(((int)(num = obj.roomdataCount))!=default(int)) {
+        if((num = obj.roomdataCount) != default(int)) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.sequence))!=default(int)) {
+        if((num = obj.sequence) != default(int)) {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.completed))!=default(int)) {
+        if((num = obj.completed) != default(int)) {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         // Unknown fields kept by Read are re-emitted here, after all the known fields.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -156,19 +156,19 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
     private static void Write(global::msg.getSettleAndRoomworksMsg obj, ProtoWriter writer){
 if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getSettleAndRoomworksMsg), obj.GetType());
         int num;
-        if(((int)(num = obj.dpid))!=default(int)) {
+        if((num = obj.dpid) != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The casts around num do not change the value, so what is written is exactly the
         // property's int.
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.start_time))!=default(int)) {
+        if((num = obj.start_time) != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.howlong))!=default(int)) {
+        if((num = obj.howlong) != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         var _item1 = obj.hasbatch;
         if (_item1 != null) {
@@ -250,11 +250,11 @@ if (obj.GetType() != typeof(global::msg.gmloginMsg)) TypeModel.ThrowUnexpectedSu
         // leaves the target property at whatever value it already held.
         if((str = obj.gmname) != null && str != "") {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.gmpassword) != null && str != "") {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -294,81 +294,81 @@ if (obj.GetType() != typeof(global::msg.gmloginMsg)) TypeModel.ThrowUnexpectedSu
     private static void Write(global::msg.jsdataModificationMsg obj, ProtoWriter writer){
 if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.jsdataModificationMsg), obj.GetType());
         int num;
-        if(((int)(num = obj.dpid))!=default(int)) {
+        if((num = obj.dpid) != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.batch))!=default(int)) {
+        if((num = obj.batch) != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         string str;
         if((str = obj.name) != null && str != "") {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceXm1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultXm1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceYs1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultYs1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceXm2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultXm2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceYs2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultYs2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceXm3) != null && str != "") {
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultXm3) != null && str != "") {
         ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.sourceYs3) != null && str != "") {
         ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.resultYs3) != null && str != "") {
         ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
-        if(((int)(num = obj.sourceMoney))!=default(int)) {
+        if((num = obj.sourceMoney) != default(int)) {
         // Field numbers from 16 up need a two-byte header. For example, (16 << 3) | 0 = 128
         // encodes as 0x80 0x01, whereas field 15 as a string fits in one byte: (15 << 3) | 2 =
         // 0x7A.
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.resultMoney))!=default(int)) {
+        if((num = obj.resultMoney) != default(int)) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.stmp))!=default(int)) {
+        if((num = obj.stmp) != default(int)) {
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -505,78 +505,78 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
     private static void Write(global::msg.jsdataMsg obj, ProtoWriter writer){
 if (obj.GetType() != typeof(global::msg.jsdataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.jsdataMsg), obj.GetType());
         int num;
-        if(((int)(num = obj.dpid))!=default(int)) {
+        if((num = obj.dpid) != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         string str;
         // obj.num is the string property for field 2. It is separate from the local int num used
         // for the integer fields.
         if((str = obj.num) != null && str != "") {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.room) != null && str != "") {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.name) != null && str != "") {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.xm) != null && str != "") {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.ys) != null && str != "") {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.xm1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.ys1) != null && str != "") {
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.xm2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
         if((str = obj.ys2) != null && str != "") {
         ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-        ProtoWriter.WriteString((string)str, writer);
+        ProtoWriter.WriteString(str, writer);
         }
-        if(((int)(num = obj.dian))!=default(int)) {
+        if((num = obj.dian) != default(int)) {
         // Like field 16 onwards elsewhere, fields 11 to 17 here keep single-byte headers only up
         // to 15. Field 16, (16 << 3) | 0 = 128, takes two bytes.
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.start_time))!=default(int)) {
+        if((num = obj.start_time) != default(int)) {
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.over_time))!=default(int)) {
+        if((num = obj.over_time) != default(int)) {
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.yixiazhong))!=default(int)) {
+        if((num = obj.yixiazhong) != default(int)) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.batch))!=default(int)) {
+        if((num = obj.batch) != default(int)) {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.money))!=default(int)) {
+        if((num = obj.money) != default(int)) {
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
-        if(((int)(num = obj.updatetime))!=default(int)) {
+        if((num = obj.updatetime) != default(int)) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)((int)(num)), writer);
+        ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -6,8 +6,8 @@
         {
             // Only the exact type is accepted. A subclass would carry members this method never
             // writes, so it throws rather than silently dropping them.
-            if ((object)((object)obj).GetType() != (object)typeof(msg.memberactivitydataMsg))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivitydataMsg), ((object)obj).GetType());
+            if (obj.GetType() != typeof(msg.memberactivitydataMsg))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivitydataMsg), obj.GetType());
             // Empty and null strings are both left out, so a reader cannot tell them apart. Either
             // one reads back as whatever the target object already holds.
             string dpname = obj.dpname;
@@ -69,7 +69,7 @@
             }
             // Unknown fields captured by Read are re-emitted after the known ones. An object read
             // from newer data therefore round-trips those fields unchanged.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// If obj is given, the incoming fields are merged into it. Members absent from the stream
@@ -165,7 +165,7 @@
                         {
                             obj = new msg.memberactivitydataMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -187,8 +187,8 @@
         {
             // The exact type is required here too, so that a derived type's extra members are not
             // dropped without notice.
-            if ((object)((object)obj).GetType() != (object)typeof(msg.memberactivitydatawithidMsg))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivitydatawithidMsg), ((object)obj).GetType());
+            if (obj.GetType() != typeof(msg.memberactivitydatawithidMsg))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivitydatawithidMsg), obj.GetType());
             // Empty and null strings are both omitted on the wire.
             string dpname = obj.dpname;
             if (dpname != null && dpname != "")
@@ -247,7 +247,7 @@
                 global::ProtoBuf.ProtoWriter.WriteInt32(memberid, writer);
             }
             // Unknown fields picked up on read are appended last so that they round-trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// This method merges into obj when it is given. Fields absent from the stream keep their
@@ -338,7 +338,7 @@
                         {
                             obj = new msg.memberactivitydatawithidMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -357,8 +357,8 @@
         private static void Write(msg.memberactivityMsg obj, global::ProtoBuf.ProtoWriter writer)
         {
             // A subtype is rejected so that none of its members are silently lost.
-            if ((object)((object)obj).GetType() != (object)typeof(msg.memberactivityMsg))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivityMsg), ((object)obj).GetType());
+            if (obj.GetType() != typeof(msg.memberactivityMsg))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberactivityMsg), obj.GetType());
             int dpid = obj.dpid;
             if (dpid != 0)
             {
@@ -399,7 +399,7 @@
                 global::ProtoBuf.ProtoWriter.WriteInt32(activitytype, writer);
             }
             // Unknown fields are re-emitted after the known ones for round-trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Merge semantics apply: absent fields leave obj's members untouched, and a null obj is
@@ -464,7 +464,7 @@
                         {
                             obj = new msg.memberactivityMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -482,8 +482,8 @@
         private static void Write(msg.memberformulaMsg obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is written, which guards against losing members of a subclass.
-            if ((object)((object)obj).GetType() != (object)typeof(msg.memberformulaMsg))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberformulaMsg), ((object)obj).GetType());
+            if (obj.GetType() != typeof(msg.memberformulaMsg))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberformulaMsg), obj.GetType());
             int dpid = obj.dpid;
             if (dpid != 0)
             {
@@ -543,7 +543,7 @@
                 global::ProtoBuf.ProtoWriter.WriteInt32(exchangeIsopen, writer);
             }
             // Extension data is appended last so that unknown fields survive a rewrite.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Incoming fields are merged into obj. Any rule missing from the stream keeps the target's
@@ -627,7 +627,7 @@
                         {
                             obj = new msg.memberformulaMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -646,8 +646,8 @@
         private static void Write(msg.memberMsg obj, global::ProtoBuf.ProtoWriter writer)
         {
             // An exact type match is required so that derived members are not silently dropped.
-            if ((object)((object)obj).GetType() != (object)typeof(msg.memberMsg))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberMsg), ((object)obj).GetType());
+            if (obj.GetType() != typeof(msg.memberMsg))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.memberMsg), obj.GetType());
             int serid = obj.serid;
             if (serid != 0)
             {
@@ -721,7 +721,7 @@
                 global::ProtoBuf.ProtoWriter.WriteString(password, writer);
             }
             // Fields unknown to this schema are written back last, after field 11.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// obj receives the decoded fields by merge. Members not present keep their values, and a
@@ -826,7 +826,7 @@
                         {
                             obj = new msg.memberMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }

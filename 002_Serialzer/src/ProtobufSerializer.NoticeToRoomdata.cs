@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of losing the fields
         // this method does not know, so a subclass needs its own entry.
-        if ((object)(proto.GetType()) != typeof(msg.noticeMsg))
+        if (proto.GetType() != typeof(msg.noticeMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticeMsg), proto.GetType());
         }
@@ -195,7 +195,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.noticesMsg proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.noticesMsg))
+        if (proto.GetType() != typeof(msg.noticesMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticesMsg), proto.GetType());
         }
@@ -338,7 +338,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.onlineAccountMsg proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.onlineAccountMsg))
+        if (proto.GetType() != typeof(msg.onlineAccountMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineAccountMsg), proto.GetType());
         }
@@ -446,7 +446,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.onlineDPs proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.onlineDPs))
+        if (proto.GetType() != typeof(msg.onlineDPs))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineDPs), proto.GetType());
         }
@@ -531,7 +531,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.orderMsg proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.orderMsg))
+        if (proto.GetType() != typeof(msg.orderMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.orderMsg), proto.GetType());
         }
@@ -633,7 +633,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.regResult proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.regResult))
+        if (proto.GetType() != typeof(msg.regResult))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.regResult), proto.GetType());
         }
@@ -708,7 +708,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.roomdataModificationMsg proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.roomdataModificationMsg))
+        if (proto.GetType() != typeof(msg.roomdataModificationMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataModificationMsg), proto.GetType());
         }
@@ -1028,7 +1028,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(msg.roomdataMsg proto, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(proto.GetType()) != typeof(msg.roomdataMsg))
+        if (proto.GetType() != typeof(msg.roomdataMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataMsg), proto.GetType());
         }

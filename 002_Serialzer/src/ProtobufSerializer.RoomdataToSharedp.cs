@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // Unknown fields are kept in the object's extension storage, not dropped. The matching
             // Write re-emits them, so data from a newer schema survives a read and write through
             // this code.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         // Input with no fields at all still yields a fresh instance. These Read methods never
         // return null.
@@ -149,9 +149,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::msg.roomMsg value, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would have its extra members silently lost,
         // because no subtype fields are written, so it is rejected with an error instead.
-        if ((object)((object)value).GetType() != (object)typeof(global::msg.roomMsg)) {
+        if (value.GetType() != typeof(global::msg.roomMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.roomMsg), ((object)value).GetType());
+                typeof(global::msg.roomMsg), value.GetType());
         }
         int dpid = value.dpid;
         // Zero is never written. After a round trip the field therefore holds whatever a newly
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data kept from an earlier read is appended after the known fields. The output
         // order of fields can differ from the order they were received in.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(object)value), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same lazy-create and merge pattern as the roomdataMsg reader, for roomMsg fields 1 to 5.
@@ -278,7 +278,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.roomMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.roomMsg();
@@ -290,9 +290,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Writes the room list as repeated field 1, one length-delimited roomMsg per element.
     /// </summary>
     private static void Write(global::msg.roomsMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(global::msg.roomsMsg)) {
+        if (value.GetType() != typeof(global::msg.roomsMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.roomsMsg), ((object)value).GetType());
+                typeof(global::msg.roomsMsg), value.GetType());
         }
         List<global::msg.roomMsg> roomInfo = value.roomInfo;
         // A null list and an empty list both produce no bytes for field 1. Neither case can be
@@ -310,13 +310,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // order. The writer uses that pairing to fix the element's length prefix around
                 // the nested Write.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
-                                                  (object)room, writer);
+                                                  room, writer);
                 Write(room, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(
-            ((global::ProtoBuf.IExtensible)(object)value), writer);
+            value, writer);
     }
     /// <summary>
     /// Reads a roomsMsg. Every occurrence of field 1 adds one roomMsg to the list taken from
@@ -357,7 +357,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.roomsMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.roomsMsg();
@@ -370,10 +370,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// field 3 of nested jsWorkMsg items.
     /// </summary>
     private static void Write(global::msg.roomWorksMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType()
-            != (object)typeof(global::msg.roomWorksMsg)) {
+        if (value.GetType()
+            != typeof(global::msg.roomWorksMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.roomWorksMsg), ((object)value).GetType());
+                typeof(global::msg.roomWorksMsg), value.GetType());
         }
         int dpid = value.dpid;
         if (dpid != 0) {
@@ -401,13 +401,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
-                                                  (object)work, writer);
+                                                  work, writer);
                 Write(work, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(
-            ((global::ProtoBuf.IExtensible)(object)value), writer);
+            value, writer);
     }
     /// <summary>
     /// Reads roomWorksMsg. Field 3 elements are appended one new jsWorkMsg per occurrence, with the
@@ -466,7 +466,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.roomWorksMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.roomWorksMsg();
@@ -478,9 +478,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Writes rqLogin fields 1 to 5, leaving out zero integers and null or empty strings.
     /// </summary>
     private static void Write(global::msg.rqLogin value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(global::msg.rqLogin)) {
+        if (value.GetType() != typeof(global::msg.rqLogin)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.rqLogin), ((object)value).GetType());
+                typeof(global::msg.rqLogin), value.GetType());
         }
         int clientType = value.clientType;
         // Integers are written as plain varints, not zig-zag. Any negative value therefore takes
@@ -602,7 +602,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.rqLogin();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.rqLogin();
@@ -615,11 +615,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// repeated field 2.
     /// </summary>
     private static void Write(global::msg.settleAndRoomworksListMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType()
-            != (object)typeof(global::msg.settleAndRoomworksListMsg)) {
+        if (value.GetType()
+            != typeof(global::msg.settleAndRoomworksListMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::msg.settleAndRoomworksListMsg),
-                ((object)value).GetType());
+                value.GetType());
         }
         int dpid = value.dpid;
         if (dpid != 0) {
@@ -638,7 +638,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
-                                                  (object)entry, writer);
+                                                  entry, writer);
                 Write(entry, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -691,7 +691,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.settleAndRoomworksListMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.settleAndRoomworksListMsg();
@@ -704,10 +704,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// under field 3.
     /// </summary>
     private static void Write(global::msg.settleAndRoomworksMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType()
-            != (object)typeof(global::msg.settleAndRoomworksMsg)) {
+        if (value.GetType()
+            != typeof(global::msg.settleAndRoomworksMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.settleAndRoomworksMsg), ((object)value).GetType());
+                typeof(global::msg.settleAndRoomworksMsg), value.GetType());
         }
         int dpid = value.dpid;
         if (dpid != 0) {
@@ -730,7 +730,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // The same token variable serves both nested messages. Each Start and End pair
             // completes before the next one begins, so reusing it is consistent with the nesting
             // order.
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object)settle, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(settle, writer);
             Write(settle, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -740,7 +740,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         else {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                 global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object)roomWorks, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(roomWorks, writer);
             Write(roomWorks, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -785,7 +785,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::msg.settleMsg settle = readSettle;
                 // The settleMsg reader shown here never returns null, so this assignment always
                 // happens once field 2 has been seen.
-                if ((object)settle != null) {
+                if (settle != null) {
                     value.settle = settle;
                 }
                 continue;
@@ -804,7 +804,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::msg.roomWorksMsg readRoomWorks = Read((global::msg.roomWorksMsg)existingRoomWorks, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 global::msg.roomWorksMsg roomWorks = readRoomWorks;
-                if ((object)roomWorks != null) {
+                if (roomWorks != null) {
                     value.roomWorks = roomWorks;
                 }
                 continue;
@@ -813,7 +813,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.settleAndRoomworksMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.settleAndRoomworksMsg();
@@ -827,9 +827,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// and mark at 7 but room at 2 as a string.
     /// </summary>
     private static void Write(global::msg.settleMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(global::msg.settleMsg)) {
+        if (value.GetType() != typeof(global::msg.settleMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.settleMsg), ((object)value).GetType());
+                typeof(global::msg.settleMsg), value.GetType());
         }
         int dpid = value.dpid;
         if (dpid != 0) {
@@ -1007,7 +1007,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = new global::msg.settleMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null) {
             value = new global::msg.settleMsg();
@@ -1020,9 +1020,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// element of dps under repeated field 3.
     /// </summary>
     private static void Write(global::msg.sharedpMsg value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(global::msg.sharedpMsg)) {
+        if (value.GetType() != typeof(global::msg.sharedpMsg)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                typeof(global::msg.sharedpMsg), ((object)value).GetType());
+                typeof(global::msg.sharedpMsg), value.GetType());
         }
         int dpid = value.dpid;
         if (dpid != 0) {
@@ -1053,12 +1053,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
-                                                  (object)dp, writer);
+                                                  dp, writer);
                 Write(dp, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(
-            ((global::ProtoBuf.IExtensible)(object)value), writer);
+            value, writer);
     }
 }
