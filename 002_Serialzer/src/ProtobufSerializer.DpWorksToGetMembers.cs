@@ -22,8 +22,7 @@
                         // The object is made only when the first field arrives. It is registered
                         // with the reader through NoteObject before any field is set.
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.dpWorksMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dpid = num2;
+                        instance.dpid = source.ReadInt32();
                         break;
                     }
                     case 2:
@@ -108,15 +107,13 @@
                     case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getConfigMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dpid = num2;
+                        instance.dpid = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getConfigMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.num = num2;
+                        instance.num = source.ReadInt32();
                         break;
                     }
                     default:
@@ -219,29 +216,25 @@
                     case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dpid = num2;
+                        instance.dpid = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.start_time = num2;
+                        instance.start_time = source.ReadInt32();
                         break;
                     }
                     case 3:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.howlong = num2;
+                        instance.howlong = source.ReadInt32();
                         break;
                     }
                     case 4:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.updatetime = num2;
+                        instance.updatetime = source.ReadInt32();
                         break;
                     }
                     case 5:
@@ -281,22 +274,19 @@
                     case 7:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.roomdataCount = num2;
+                        instance.roomdataCount = source.ReadInt32();
                         break;
                     }
                     case 8:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.sequence = num2;
+                        instance.sequence = source.ReadInt32();
                         break;
                     }
                     case 9:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getJsdatasAndRoomdatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.completed = num2;
+                        instance.completed = source.ReadInt32();
                         break;
                     }
                     default:
@@ -347,8 +337,7 @@
                     case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getlatestmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.start_time = num2;
+                        instance.start_time = source.ReadInt32();
                         break;
                     }
                     case 2:
@@ -437,22 +426,19 @@
                     case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.memberid = num2;
+                        instance.memberid = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.start_time = num2;
+                        instance.start_time = source.ReadInt32();
                         break;
                     }
                     case 3:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.howlong = num2;
+                        instance.howlong = source.ReadInt32();
                         break;
                     }
                     case 4:
@@ -473,22 +459,19 @@
                     case 5:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dataCount = num2;
+                        instance.dataCount = source.ReadInt32();
                         break;
                     }
                     case 6:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.sequence = num2;
+                        instance.sequence = source.ReadInt32();
                         break;
                     }
                     case 7:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydatasMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.completed = num2;
+                        instance.completed = source.ReadInt32();
                         break;
                     }
                     default:
@@ -567,22 +550,19 @@
                     case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydataswithidMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dataCount = num2;
+                        instance.dataCount = source.ReadInt32();
                         break;
                     }
                     case 3:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydataswithidMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.sequence = num2;
+                        instance.sequence = source.ReadInt32();
                         break;
                     }
                     case 4:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getmemberactivitydataswithidMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.completed = num2;
+                        instance.completed = source.ReadInt32();
                         break;
                     }
                     default:
@@ -656,8 +636,7 @@
                     case 1:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getMembersMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dpid = num2;
+                        instance.dpid = source.ReadInt32();
                         break;
                     }
                     case 2:
@@ -678,29 +657,25 @@
                     case 3:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getMembersMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.updatetime = num2;
+                        instance.updatetime = source.ReadInt32();
                         break;
                     }
                     case 4:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getMembersMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.dataCount = num2;
+                        instance.dataCount = source.ReadInt32();
                         break;
                     }
                     case 5:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getMembersMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.sequence = num2;
+                        instance.sequence = source.ReadInt32();
                         break;
                     }
                     case 6:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getMembersMsg(), source);
-                        int num2 = source.ReadInt32();
-                        instance.completed = num2;
+                        instance.completed = source.ReadInt32();
                         break;
                     }
                     default:

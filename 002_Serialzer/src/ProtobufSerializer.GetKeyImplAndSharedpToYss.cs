@@ -33,8 +33,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         // instance is kept and updated. NoteObject registers each newly created
                         // object with the reader so protobuf-net can track references to it.
                         if (instance == null) { instance = new msg.sharedpMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.dpid = value;
+                        instance.dpid = source.ReadInt32();
                     }
                     break;
                 case 2:
@@ -154,8 +153,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 2:
                     {
                         if (instance == null) { instance = new msg.testMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.age = value;
+                        instance.age = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -267,8 +265,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 2:
                     {
                         if (instance == null) { instance = new msg.versionMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.version = value;
+                        instance.version = source.ReadInt32();
                     }
                     break;
                 default:
@@ -330,15 +327,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.xmMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.dpid = value;
+                        instance.dpid = source.ReadInt32();
                     }
                     break;
                 case 2:
                     {
                         if (instance == null) { instance = new msg.xmMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.id = value;
+                        instance.id = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -351,8 +346,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 4:
                     {
                         if (instance == null) { instance = new msg.xmMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.price = value;
+                        instance.price = source.ReadInt32();
                     }
                     break;
                 default:
@@ -508,15 +502,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.dpid = value;
+                        instance.dpid = source.ReadInt32();
                     }
                     break;
                 case 2:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.num = value;
+                        instance.num = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -550,8 +542,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 7:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.leave = value;
+                        instance.leave = source.ReadInt32();
                     }
                     break;
                 case 8:
@@ -681,15 +672,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.ysMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.dpid = value;
+                        instance.dpid = source.ReadInt32();
                     }
                     break;
                 case 2:
                     {
                         if (instance == null) { instance = new msg.ysMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.id = value;
+                        instance.id = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -702,8 +691,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 4:
                     {
                         if (instance == null) { instance = new msg.ysMsg(); ProtoReader.NoteObject(instance, source); }
-                        int value = source.ReadInt32();
-                        instance.price = value;
+                        instance.price = source.ReadInt32();
                     }
                     break;
                 default:

@@ -75,26 +75,22 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
                     // is filled in place and keeps any properties the message does not carry.
                     // NoteObject registers a new instance with the reader as soon as it exists.
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.dpid = val1;
+                    obj.dpid = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.start_time = val1;
+                    obj.start_time = reader.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.howlong = val1;
+                    obj.howlong = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.updatetime = val1;
+                    obj.updatetime = reader.ReadInt32();
                     break;
                 }
                 case 5: {
@@ -120,20 +116,17 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
                 }
                 case 6: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.roomdataCount = val1;
+                    obj.roomdataCount = reader.ReadInt32();
                     break;
                 }
                 case 7: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.sequence = val1;
+                    obj.sequence = reader.ReadInt32();
                     break;
                 }
                 case 8: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.completed = val1;
+                    obj.completed = reader.ReadInt32();
                     break;
                 }
                 default:
@@ -188,20 +181,17 @@ if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.Thr
             switch(field) {
                 case 1: {
                     if (obj == null) { obj = new global::msg.getSettleAndRoomworksMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.dpid = val1;
+                    obj.dpid = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) { obj = new global::msg.getSettleAndRoomworksMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.start_time = val1;
+                    obj.start_time = reader.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (obj == null) { obj = new global::msg.getSettleAndRoomworksMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.howlong = val1;
+                    obj.howlong = reader.ReadInt32();
                     break;
                 }
                 case 4: {
@@ -383,14 +373,12 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
             switch(field) {
                 case 1: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.dpid = val1;
+                    obj.dpid = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.batch = val1;
+                    obj.batch = reader.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -473,20 +461,17 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
                 }
                 case 16: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.sourceMoney = val1;
+                    obj.sourceMoney = reader.ReadInt32();
                     break;
                 }
                 case 17: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.resultMoney = val1;
+                    obj.resultMoney = reader.ReadInt32();
                     break;
                 }
                 case 18: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    int val1 = reader.ReadInt32();
-                    obj.stmp = val1;
+                    obj.stmp = reader.ReadInt32();
                     break;
                 }
                 default:

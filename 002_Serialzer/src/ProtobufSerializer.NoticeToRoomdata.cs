@@ -135,8 +135,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value1 = source.ReadInt32();
-                    subject.time = value1;
+                    subject.time = source.ReadInt32();
                     continue;
                 case 4:
                     if (subject == null)
@@ -156,8 +155,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value3 = source.ReadInt32();
-                    subject.toall = value3;
+                    subject.toall = source.ReadInt32();
                     continue;
                 case 6:
                     if (subject == null)
@@ -165,8 +163,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value4 = source.ReadInt32();
-                    subject.isread = value4;
+                    subject.isread = source.ReadInt32();
                     continue;
                 default:
                     if (subject == null)
@@ -263,8 +260,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticesMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value = source.ReadInt32();
-                    subject.time = value;
+                    subject.time = source.ReadInt32();
                     continue;
                 case 2:
                     if (subject == null)
@@ -272,8 +268,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticesMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value0 = source.ReadInt32();
-                    subject.dpid = value0;
+                    subject.dpid = source.ReadInt32();
                     continue;
                 case 3:
                     if (subject == null)
@@ -281,8 +276,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticesMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value1 = source.ReadInt32();
-                    subject.num = value1;
+                    subject.num = source.ReadInt32();
                     continue;
                 case 4:
                     if (subject == null)
@@ -384,8 +378,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.onlineAccountMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value = source.ReadInt32();
-                    subject.dpid = value;
+                    subject.dpid = source.ReadInt32();
                     continue;
                 case 2:
                     if (subject == null)
@@ -576,8 +569,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.orderMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value = source.ReadInt32();
-                    subject.dpid = value;
+                    subject.dpid = source.ReadInt32();
                     continue;
                 case 2:
                     if (subject == null)
@@ -673,8 +665,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.regResult();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value = source.ReadInt32();
-                    subject.regCode = value;
+                    subject.regCode = source.ReadInt32();
                     continue;
                 case 2:
                     if (subject == null)
@@ -682,8 +673,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.regResult();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value0 = source.ReadInt32();
-                    subject.dpid = value0;
+                    subject.dpid = source.ReadInt32();
                     continue;
                 default:
                     if (subject == null)
@@ -867,8 +857,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value = source.ReadInt32();
-                    subject.dpid = value;
+                    subject.dpid = source.ReadInt32();
                     continue;
                 case 2:
                     if (subject == null)
@@ -876,8 +865,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value0 = source.ReadInt32();
-                    subject.batch = value0;
+                    subject.batch = source.ReadInt32();
                     continue;
                 case 3:
                     if (subject == null)
@@ -909,8 +897,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value2 = source.ReadInt32();
-                    subject.sourceReceive = value2;
+                    subject.sourceReceive = source.ReadInt32();
                     continue;
                 case 5:
                     if (subject == null)
@@ -918,8 +905,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value3 = source.ReadInt32();
-                    subject.resultReceive = value3;
+                    subject.resultReceive = source.ReadInt32();
                     continue;
                 case 6:
                     if (subject == null)
@@ -975,8 +961,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value8 = source.ReadInt32();
-                    subject.sourceReceivable = value8;
+                    subject.sourceReceivable = source.ReadInt32();
                     continue;
                 case 11:
                     if (subject == null)
@@ -984,8 +969,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value9 = source.ReadInt32();
-                    subject.resultReceivable = value9;
+                    subject.resultReceivable = source.ReadInt32();
                     continue;
                 case 12:
                     if (subject == null)
@@ -993,8 +977,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value10 = source.ReadInt32();
-                    subject.stmp = value10;
+                    subject.stmp = source.ReadInt32();
                     continue;
                 case 13:
                     if (subject == null)
@@ -1002,8 +985,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    int value11 = source.ReadInt32();
-                    subject.updatetime = value11;
+                    subject.updatetime = source.ReadInt32();
                     continue;
                 default:
                     if (subject == null)

@@ -14,7 +14,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, so this loop
         // stops at the enclosing length boundary as well as at the end of the stream.
         while ((field = reader.ReadFieldHeader()) > 0) {
-            int number;
             if (field != 1) {
             }
             else {
@@ -29,8 +28,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 // Field 1 is read as a varint int32. A value such as 300 arrives as the two bytes
                 // AC 02 after the header byte 08.
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             string text;
@@ -73,8 +71,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomdataMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.receivable = number;
+                value.receivable = reader.ReadInt32();
                 continue;
             }
             if (field != 5) {
@@ -84,8 +81,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomdataMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.receive = number;
+                value.receive = reader.ReadInt32();
                 continue;
             }
             if (field != 6) {
@@ -95,8 +91,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomdataMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.batch = number;
+                value.batch = reader.ReadInt32();
                 continue;
             }
             if (field != 7) {
@@ -119,8 +114,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomdataMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.updatetime = number;
+                value.updatetime = reader.ReadInt32();
                 continue;
             }
             // Reached only for field numbers this type does not know, because every handled field
@@ -213,7 +207,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::msg.roomMsg Read(global::msg.roomMsg value, global::ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            int number;
             if (field != 1) {
             }
             else {
@@ -221,8 +214,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             if (field != 2) {
@@ -232,8 +224,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.id = number;
+                value.id = reader.ReadInt32();
                 continue;
             }
             string text;
@@ -257,8 +248,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.status = number;
+                value.status = reader.ReadInt32();
                 continue;
             }
             if (field != 5) {
@@ -424,8 +414,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomWorksMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             if (field != 2) {
@@ -435,8 +424,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.roomWorksMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.room = number;
+                value.room = reader.ReadInt32();
                 continue;
             }
             if (field != 3) {
@@ -450,8 +438,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 if (list == null) {
                     list = new List<global::msg.jsWorkMsg>();
                 }
-                // number now holds the field number 3, not a field value, and serves as the repeat
-                // tag for the loop below.
+                // number holds the field number 3 and serves as the repeat tag for the loop below.
                 number = reader.FieldNumber;
                 do {
                     List<global::msg.jsWorkMsg> target = list;
@@ -537,7 +524,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::msg.rqLogin Read(global::msg.rqLogin value, global::ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            int number;
             if (field != 1) {
             }
             else {
@@ -545,8 +531,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.rqLogin();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.clientType = number;
+                value.clientType = reader.ReadInt32();
                 continue;
             }
             if (field != 2) {
@@ -556,8 +541,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.rqLogin();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             if (field != 3) {
@@ -567,8 +551,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.rqLogin();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.num = number;
+                value.num = reader.ReadInt32();
                 continue;
             }
             string text;
@@ -662,8 +645,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleAndRoomworksListMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             if (field != 2) {
@@ -755,7 +737,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            int number;
             if (field != 1) {
             }
             else {
@@ -763,8 +744,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleAndRoomworksMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             global::ProtoBuf.SubItemToken token;
@@ -909,7 +889,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::msg.settleMsg Read(global::msg.settleMsg value, global::ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            int number;
             if (field != 1) {
             }
             else {
@@ -917,8 +896,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.dpid = number;
+                value.dpid = reader.ReadInt32();
                 continue;
             }
             if (field != 2) {
@@ -928,8 +906,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.room = number;
+                value.room = reader.ReadInt32();
                 continue;
             }
             if (field != 3) {
@@ -939,8 +916,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.receivable = number;
+                value.receivable = reader.ReadInt32();
                 continue;
             }
             if (field != 4) {
@@ -950,8 +926,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.receive = number;
+                value.receive = reader.ReadInt32();
                 continue;
             }
             string text;
@@ -975,8 +950,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.batch = number;
+                value.batch = reader.ReadInt32();
                 continue;
             }
             if (field != 7) {
@@ -986,8 +960,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     value = new global::msg.settleMsg();
                     global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                number = reader.ReadInt32();
-                value.memberid = number;
+                value.memberid = reader.ReadInt32();
                 continue;
             }
             if (field != 8) {
