@@ -134,19 +134,19 @@ using msg;
             // the constructor leaves. Example: dpid 300 is written as header byte 0x08 (1 << 3 |
             // 0), then varint 0xAC 0x02. A negative value costs ten bytes because int32 varints
             // are sign-extended to 64 bits.
-            int num = instance.dpid;
-            if (num != 0)
+            int dpid = instance.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
-            string str = instance.name;
+            string name = instance.name;
             // Null and "" are both skipped, so a reader cannot tell them apart; both read back as
             // the constructor's value. The header byte for field 2 is 0x12 (2 << 3 | 2).
-            if ((str != null) && !(str == ""))
+            if ((name != null) && !(name == ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(str, dest);
+                ProtoWriter.WriteString(name, dest);
             }
             // Unknown fields kept at read time go after all known fields. Their original position
             // among the known fields is not preserved.
@@ -179,10 +179,10 @@ using msg;
                             ProtoReader.NoteObject(instance, source);
                         }
                         // A null result leaves the current name unchanged instead of clearing it.
-                        string str = source.ReadString();
-                        if (str != null)
+                        string name = source.ReadString();
+                        if (name != null)
                         {
-                            instance.name = str;
+                            instance.name = name;
                         }
                         break;
 
@@ -455,19 +455,18 @@ using msg;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
-            string str = instance.activity_name;
-            if ((str != null) && !(str == ""))
+            string activity_name = instance.activity_name;
+            if ((activity_name != null) && !(activity_name == ""))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(str, dest);
+                ProtoWriter.WriteString(activity_name, dest);
             }
             // Written between fields 3 and 5 so output stays in ascending field order. Readers
             // accept any order, but this keeps the bytes stable for equal values.
             List<activityitemMsg> activityitems = instance.activityitems;
             if (activityitems != null)
             {
-                List<activityitemMsg> list2 = activityitems;
-                foreach (activityitemMsg item in list2)
+                foreach (activityitemMsg item in activityitems)
                 {
                     // Each item gets its own header followed by a length-prefixed body;
                     // WireType.String is the length-delimited wire type, not a text marker. Items
@@ -531,10 +530,10 @@ using msg;
                             instance = new dpactivityMsg();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        string str = source.ReadString();
-                        if (str != null)
+                        string activity_name = source.ReadString();
+                        if (activity_name != null)
                         {
-                            instance.activity_name = str;
+                            instance.activity_name = activity_name;
                         }
                         break;
 
@@ -559,7 +558,6 @@ using msg;
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<activityitemMsg> list2 = activityitems;
                             // StartSubItem limits reading to this item's length prefix, so the
                             // nested Read's header loop stops at the item's end instead of running
                             // on into the parent's fields. EndSubItem must follow every
@@ -568,9 +566,9 @@ using msg;
                             // Passing null makes the nested Read create and note a fresh item. An
                             // item with an empty body still yields a non-null object, so every
                             // header in the run adds exactly one element.
-                            activityitemMsg msg10 = Read((activityitemMsg)null, source);
+                            activityitemMsg item = Read((activityitemMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            list2.Add(msg10);
+                            activityitems.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -876,8 +874,7 @@ using msg;
             List<dpForGM> dpForGMList = instance.dpForGMList;
             if (dpForGMList != null)
             {
-                List<dpForGM> list2 = dpForGMList;
-                foreach (dpForGM item in list2)
+                foreach (dpForGM item in dpForGMList)
                 {
                     // Each dpForGM is its own field-1 entry with a length prefix. A null list and
                     // an empty list both produce no bytes here.
@@ -918,14 +915,13 @@ using msg;
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<dpForGM> list2 = dpForGMList;
                             // The sub-item bounds keep each dpForGM's fields from bleeding into
                             // the next one; the Start and End calls must stay paired around the
                             // nested Read.
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             dpForGM item = Read((dpForGM)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            list2.Add(item);
+                            dpForGMList.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -957,17 +953,17 @@ using msg;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(dpMsg), instance.GetType());
             }
-            int num = instance.dpid;
-            if (num != 0)
+            int dpid = instance.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
-            string str = instance.dpname;
-            if ((str != null) && !(str == ""))
+            string dpname = instance.dpname;
+            if ((dpname != null) && !(dpname == ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(str, dest);
+                ProtoWriter.WriteString(dpname, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -996,10 +992,10 @@ using msg;
                             instance = new dpMsg();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        string str = source.ReadString();
-                        if (str != null)
+                        string dpname = source.ReadString();
+                        if (dpname != null)
                         {
-                            instance.dpname = str;
+                            instance.dpname = dpname;
                         }
                         break;
 
@@ -1029,17 +1025,16 @@ using msg;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(dpWorksMsg), instance.GetType());
             }
-            int num = instance.dpid;
-            if (num != 0)
+            int dpid = instance.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
             List<roomWorksMsg> roomWorkInfo = instance.roomWorkInfo;
             if (roomWorkInfo != null)
             {
-                List<roomWorksMsg> list2 = roomWorkInfo;
-                foreach (roomWorksMsg item in list2)
+                foreach (roomWorksMsg item in roomWorkInfo)
                 {
                     // Each room record is a separate field-2 entry with its own length prefix,
                     // written in list order.

@@ -307,19 +307,19 @@
         private static void Write(global::msg.getlatestmemberactivitydatasMsg instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::msg.getlatestmemberactivitydatasMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.getlatestmemberactivitydatasMsg), instance.GetType());
-            int num;
-            if((num = instance.start_time) != default(int))
+            int start_time;
+            if((start_time = instance.start_time) != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(start_time, dest);
             }
-            string str;
+            string memberids;
             // Null and "" are both skipped, so a reader cannot tell them apart. A non-empty string
             // is written as UTF-8 after a length prefix.
-            if((str = instance.memberids) != default(string) && str != "")
+            if((memberids = instance.memberids) != default(string) && memberids != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(str, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(memberids, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -343,9 +343,9 @@
                     case 2:
                     {
                         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.getlatestmemberactivitydatasMsg(), source);
-                        string str = source.ReadString();
+                        string memberids = source.ReadString();
                         // A null result leaves the value already in the instance unchanged.
-                        if(str != null) instance.memberids = str;
+                        if(memberids != null) instance.memberids = memberids;
                         break;
                     }
                     default:

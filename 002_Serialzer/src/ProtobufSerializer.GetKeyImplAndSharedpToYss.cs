@@ -39,19 +39,19 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 2:
                     {
                         if (instance == null) { instance = new msg.sharedpMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
+                        string dpname = source.ReadString();
                         // A zero-length string on the wire still assigns "", so only the absence
                         // of field 2 leaves dpname untouched.
-                        if (value != null) instance.dpname = value;
+                        if (dpname != null) instance.dpname = dpname;
                     }
                     break;
                 case 3:
                     {
                         if (instance == null) { instance = new msg.sharedpMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<msg.dpMsg> tmp = instance.dps;
-                        if (tmp == null)
+                        List<msg.dpMsg> dps = instance.dps;
+                        if (dps == null)
                         {
-                            tmp = new List<msg.dpMsg>();
+                            dps = new List<msg.dpMsg>();
                         }
                         // Field 3 is a repeated message. The do/while takes every consecutive
                         // entry with the same number in one pass; entries split by other fields
@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             // freshly built object.
                             msg.dpMsg item = Read((msg.dpMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp.Add(item);
+                            dps.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
                     }
@@ -97,35 +97,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.testMsg), instance.GetType());
         }
-        string val4 = instance.name;
-        if (val4 != null)
+        string name = instance.name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        int val5 = instance.age;
+        int age = instance.age;
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        List<int> val6 = instance.nums;
-        if (val6 != null)
+        ProtoWriter.WriteInt32(age, dest);
+        List<int> nums = instance.nums;
+        if (nums != null)
         {
-            List<int> val7 = val6;
             // Repeated ints are written unpacked, with one header per value. [5, 7] becomes header
             // 3, 5, header 3, 7. The reader below accepts this form and the packed form.
-            foreach (int val8 in val7)
+            foreach (int item in nums)
             {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val8, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
-        List<string> val9 = instance.strs;
-        if (val9 != null)
+        List<string> strs = instance.strs;
+        if (strs != null)
         {
-            List<string> val10 = val9;
-            foreach (string val11 in val10)
+            foreach (string item in strs)
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(val11, dest);
+                ProtoWriter.WriteString(item, dest);
             }
         }
         // Extension data captured by Read is written last, after all known fields, so unknown
@@ -146,8 +144,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.testMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.name = value;
+                        string name = source.ReadString();
+                        if (name != null) instance.name = name;
                     }
                     break;
                 case 2:
@@ -159,10 +157,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 3:
                     {
                         if (instance == null) { instance = new msg.testMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<int> tmp = instance.nums;
-                        if (tmp == null)
+                        List<int> nums = instance.nums;
+                        if (nums == null)
                         {
-                            tmp = new List<int>();
+                            nums = new List<int>();
                         }
                         // Wire type String on field 3 means a packed block, with one length prefix
                         // followed by bare varints. HasSubValue keeps reading until that block's
@@ -173,7 +171,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
-                                tmp.Add(source.ReadInt32());
+                                nums.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -182,7 +180,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             int field = source.FieldNumber;
                             do
                             {
-                                tmp.Add(source.ReadInt32());
+                                nums.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(field));
                         }
@@ -191,17 +189,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 4:
                     {
                         if (instance == null) { instance = new msg.testMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<string> tmp = instance.strs;
-                        if (tmp == null)
+                        List<string> strs = instance.strs;
+                        if (strs == null)
                         {
-                            tmp = new List<string>();
+                            strs = new List<string>();
                         }
                         int field = source.FieldNumber;
                         do
                         {
                             // Each entry of field 4 is its own length-delimited string, so strings
                             // are never packed. An empty entry adds "" to the list.
-                            tmp.Add(source.ReadString());
+                            strs.Add(source.ReadString());
                         }
                         while (source.TryReadFieldHeader(field));
                     }
@@ -226,21 +224,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.versionMsg), instance.GetType());
         }
-        string val2 = instance.client;
+        string client = instance.client;
         // Both the null and the "" check are needed. Writing "" would cost a header plus a
         // zero-length prefix and nothing more.
-        if ((val2 != null) && !(val2 == ""))
+        if ((client != null) && !(client == ""))
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(client, dest);
         }
-        int val3 = instance.version;
+        int version = instance.version;
         // Values pass as int32 varints. A negative version is written with ten bytes, because the
         // sign is extended to 64 bits.
-        if (val3 != 0)
+        if (version != 0)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(version, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -258,8 +256,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.versionMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.client = value;
+                        string client = source.ReadString();
+                        if (client != null) instance.client = client;
                     }
                     break;
                 case 2:
@@ -287,29 +285,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.xmMsg), instance.GetType());
         }
-        int val3 = instance.dpid;
-        if (val3 != 0)
+        int dpid = instance.dpid;
+        if (dpid != 0)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(dpid, dest);
         }
-        int val4 = instance.id;
-        if (val4 != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val5 = instance.name;
-        if ((val5 != null) && !(val5 == ""))
+        string name = instance.name;
+        if ((name != null) && !(name == ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        int val6 = instance.price;
-        if (val6 != 0)
+        int price = instance.price;
+        if (price != 0)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(price, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -339,8 +337,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 3:
                     {
                         if (instance == null) { instance = new msg.xmMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.name = value;
+                        string name = source.ReadString();
+                        if (name != null) instance.name = name;
                     }
                     break;
                 case 4:
@@ -368,20 +366,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.xmsMsg), instance.GetType());
         }
-        List<msg.xmMsg> val3 = instance.xmInfo;
-        if (val3 != null)
+        List<msg.xmMsg> xmInfo = instance.xmInfo;
+        if (xmInfo != null)
         {
-            List<msg.xmMsg> val4 = val3;
             // Elements are not null-checked. A null entry fails in the nested Write when it calls
             // GetType on the element, instead of being skipped.
-            foreach (msg.xmMsg val5 in val4)
+            foreach (msg.xmMsg item in xmInfo)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                 // nested Write has finished. The two calls must stay paired around the Write.
-                SubItemToken val6 = ProtoWriter.StartSubItem(val5, dest);
-                Write(val5, dest);
-                ProtoWriter.EndSubItem(val6, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -396,10 +393,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.xmsMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<msg.xmMsg> tmp = instance.xmInfo;
-                        if (tmp == null)
+                        List<msg.xmMsg> xmInfo = instance.xmInfo;
+                        if (xmInfo == null)
                         {
-                            tmp = new List<msg.xmMsg>();
+                            xmInfo = new List<msg.xmMsg>();
                         }
                         // Consecutive field-1 entries are read in one pass. Each one is a separate
                         // xmMsg built from null, so elements never share an instance.
@@ -409,7 +406,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             msg.xmMsg item = Read((msg.xmMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp.Add(item);
+                            xmInfo.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
                     }
@@ -433,57 +430,57 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.ygMsg), instance.GetType());
         }
-        int val3 = instance.dpid;
-        if (val3 != 0)
+        int dpid = instance.dpid;
+        if (dpid != 0)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(dpid, dest);
         }
-        int val4 = instance.num;
-        if (val4 != 0)
+        int num = instance.num;
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(num, dest);
         }
         // password and identityCode are written as ordinary protobuf strings. The encoding applies
         // no transformation to them.
-        string val5 = instance.password;
-        if ((val5 != null) && !(val5 == ""))
+        string password = instance.password;
+        if ((password != null) && !(password == ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(password, dest);
         }
-        string val6 = instance.name;
-        if ((val6 != null) && !(val6 == ""))
+        string name = instance.name;
+        if ((name != null) && !(name == ""))
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string val7 = instance.identityCode;
-        if ((val7 != null) && !(val7 == ""))
+        string identityCode = instance.identityCode;
+        if ((identityCode != null) && !(identityCode == ""))
         {
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val7, dest);
+            ProtoWriter.WriteString(identityCode, dest);
         }
-        string val8 = instance.phone;
-        if ((val8 != null) && !(val8 == ""))
+        string phone = instance.phone;
+        if ((phone != null) && !(phone == ""))
         {
             ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val8, dest);
+            ProtoWriter.WriteString(phone, dest);
         }
         // leave follows the same zero-skip rule. A leave of 0 is never on the wire and can only be
         // told apart from "absent" through the constructor value.
-        int val9 = instance.leave;
-        if (val9 != 0)
+        int leave = instance.leave;
+        if (leave != 0)
         {
             ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val9, dest);
+            ProtoWriter.WriteInt32(leave, dest);
         }
-        string val10 = instance.icon;
-        if ((val10 != null) && !(val10 == ""))
+        string icon = instance.icon;
+        if ((icon != null) && !(icon == ""))
         {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val10, dest);
+            ProtoWriter.WriteString(icon, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -514,29 +511,29 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 3:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.password = value;
+                        string password = source.ReadString();
+                        if (password != null) instance.password = password;
                     }
                     break;
                 case 4:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.name = value;
+                        string name = source.ReadString();
+                        if (name != null) instance.name = name;
                     }
                     break;
                 case 5:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.identityCode = value;
+                        string identityCode = source.ReadString();
+                        if (identityCode != null) instance.identityCode = identityCode;
                     }
                     break;
                 case 6:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.phone = value;
+                        string phone = source.ReadString();
+                        if (phone != null) instance.phone = phone;
                     }
                     break;
                 case 7:
@@ -548,8 +545,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 8:
                     {
                         if (instance == null) { instance = new msg.ygMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.icon = value;
+                        string icon = source.ReadString();
+                        if (icon != null) instance.icon = icon;
                     }
                     break;
                 default:
@@ -571,16 +568,15 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.ygsMsg), instance.GetType());
         }
-        List<msg.ygMsg> val3 = instance.ygInfo;
-        if (val3 != null)
+        List<msg.ygMsg> ygInfo = instance.ygInfo;
+        if (ygInfo != null)
         {
-            List<msg.ygMsg> val4 = val3;
-            foreach (msg.ygMsg val5 in val4)
+            foreach (msg.ygMsg item in ygInfo)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                SubItemToken val6 = ProtoWriter.StartSubItem(val5, dest);
-                Write(val5, dest);
-                ProtoWriter.EndSubItem(val6, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -599,10 +595,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.ygsMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<msg.ygMsg> tmp = instance.ygInfo;
-                        if (tmp == null)
+                        List<msg.ygMsg> ygInfo = instance.ygInfo;
+                        if (ygInfo == null)
                         {
-                            tmp = new List<msg.ygMsg>();
+                            ygInfo = new List<msg.ygMsg>();
                         }
                         int field = source.FieldNumber;
                         do
@@ -610,7 +606,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             msg.ygMsg item = Read((msg.ygMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp.Add(item);
+                            ygInfo.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
                     }
@@ -633,29 +629,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.ysMsg), instance.GetType());
         }
-        int val3 = instance.dpid;
-        if (val3 != 0)
+        int dpid = instance.dpid;
+        if (dpid != 0)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(dpid, dest);
         }
-        int val4 = instance.id;
-        if (val4 != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val5 = instance.name;
-        if ((val5 != null) && !(val5 == ""))
+        string name = instance.name;
+        if ((name != null) && !(name == ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        int val6 = instance.price;
-        if (val6 != 0)
+        int price = instance.price;
+        if (price != 0)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(price, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -684,8 +680,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 3:
                     {
                         if (instance == null) { instance = new msg.ysMsg(); ProtoReader.NoteObject(instance, source); }
-                        string value = source.ReadString();
-                        if (value != null) instance.name = value;
+                        string name = source.ReadString();
+                        if (name != null) instance.name = name;
                     }
                     break;
                 case 4:
@@ -713,16 +709,15 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(msg.yssMsg), instance.GetType());
         }
-        List<msg.ysMsg> val3 = instance.ysInfo;
-        if (val3 != null)
+        List<msg.ysMsg> ysInfo = instance.ysInfo;
+        if (ysInfo != null)
         {
-            List<msg.ysMsg> val4 = val3;
-            foreach (msg.ysMsg val5 in val4)
+            foreach (msg.ysMsg item in ysInfo)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                SubItemToken val6 = ProtoWriter.StartSubItem(val5, dest);
-                Write(val5, dest);
-                ProtoWriter.EndSubItem(val6, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -741,10 +736,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new msg.yssMsg(); ProtoReader.NoteObject(instance, source); }
-                        List<msg.ysMsg> tmp = instance.ysInfo;
-                        if (tmp == null)
+                        List<msg.ysMsg> ysInfo = instance.ysInfo;
+                        if (ysInfo == null)
                         {
-                            tmp = new List<msg.ysMsg>();
+                            ysInfo = new List<msg.ysMsg>();
                         }
                         int field = source.FieldNumber;
                         do
@@ -752,7 +747,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             msg.ysMsg item = Read((msg.ysMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp.Add(item);
+                            ysInfo.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
                     }

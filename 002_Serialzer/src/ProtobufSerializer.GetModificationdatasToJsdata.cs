@@ -36,15 +36,15 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
         }
         // The list is enumerated as it stands during the write. Elements are written in
         // enumeration order, which is the order Read appends them.
-        var _item1 = obj.roomdataModificationInfo;
-        if (_item1 != null) {
-            foreach(global::msg.roomdataModificationMsg _loopVar1 in _item1) {
+        var roomdataModificationInfo = obj.roomdataModificationInfo;
+        if (roomdataModificationInfo != null) {
+            foreach(global::msg.roomdataModificationMsg item in roomdataModificationInfo) {
             // Each element gets its own field header and length prefix. A null list and an empty
             // list both write nothing for field 5.
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken st1 = ProtoWriter.StartSubItem(_loopVar1, writer);
-            Write(_loopVar1,  writer);
-            ProtoWriter.EndSubItem(st1, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+            Write(item,  writer);
+            ProtoWriter.EndSubItem(token, writer);
             }
         }
         if((num = obj.roomdataCount) != default(int)) {
@@ -95,23 +95,23 @@ if (obj.GetType() != typeof(global::msg.getModificationdatasMsg)) TypeModel.Thro
                 }
                 case 5: {
                     if (obj == null) { obj = new global::msg.getModificationdatasMsg(); ProtoReader.NoteObject(obj, reader); }
-                    List<global::msg.roomdataModificationMsg> _item1 = obj.roomdataModificationInfo;
-                    if (_item1 == null) {
-                        _item1 = new List<global::msg.roomdataModificationMsg>();
+                    List<global::msg.roomdataModificationMsg> roomdataModificationInfo = obj.roomdataModificationInfo;
+                    if (roomdataModificationInfo == null) {
+                        roomdataModificationInfo = new List<global::msg.roomdataModificationMsg>();
                     }
                     // The field number is captured so the loop below continues only while the next
                     // header repeats the same field. Any other field ends the run and goes back to
                     // the outer switch.
-                    int _fieldNumber1 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        SubItemToken st1 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read build a fresh element for every
                         // entry, so no two list entries share an instance.
-                        global::msg.roomdataModificationMsg _readItem1 = Read((global::msg.roomdataModificationMsg) null, reader);
-                        ProtoReader.EndSubItem(st1, reader);
-                        _item1.Add(_readItem1);
+                        global::msg.roomdataModificationMsg item = Read((global::msg.roomdataModificationMsg) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        roomdataModificationInfo.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(_fieldNumber1));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 case 6: {
@@ -163,13 +163,13 @@ if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.Thr
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         }
-        var _item1 = obj.hasbatch;
-        if (_item1 != null) {
-            foreach(int _loopVar1 in _item1) {
+        var hasbatch = obj.hasbatch;
+        if (hasbatch != null) {
+            foreach(int item in hasbatch) {
             // Written unpacked, so every value carries its own header. For field 4 as a varint,
             // that header is the byte (4 << 3) | 0 = 0x20.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(_loopVar1, writer);
+            ProtoWriter.WriteInt32(item, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -198,24 +198,24 @@ if (obj.GetType() != typeof(global::msg.getSettleAndRoomworksMsg)) TypeModel.Thr
                     if (obj == null) { obj = new global::msg.getSettleAndRoomworksMsg(); ProtoReader.NoteObject(obj, reader); }
                     // The list is read from obj before any values are added. Values read on a
                     // later occurrence of field 4 follow the values already read.
-                    List<int> _item1 = obj.hasbatch;
-                    if (_item1 == null) {
-                        _item1 = new List<int>();
+                    List<int> hasbatch = obj.hasbatch;
+                    if (hasbatch == null) {
+                        hasbatch = new List<int>();
                     }
                     // Field 4 is written unpacked, but this branch also reads the packed form: one
                     // length-delimited block holding all the varints back to back. Each occurrence
                     // of field 4 re-enters this case, so a sender may mix the two forms.
                     if (reader.WireType != WireType.String) {
-                        int _fieldNumber1 = reader.FieldNumber;
-                        do _item1.Add(reader.ReadInt32());
-                        while (reader.TryReadFieldHeader(_fieldNumber1));
+                        int fieldNumber = reader.FieldNumber;
+                        do hasbatch.Add(reader.ReadInt32());
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Varints are read until the length-delimited block runs out. EndSubItem
                         // then returns the reader to the enclosing message.
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
-                            _item1.Add(reader.ReadInt32());
+                            hasbatch.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
@@ -255,16 +255,16 @@ if (obj.GetType() != typeof(global::msg.gmloginMsg)) TypeModel.ThrowUnexpectedSu
             switch(field) {
                 case 1: {
                     if (obj == null) { obj = new global::msg.gmloginMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
+                    string gmname = reader.ReadString();
                     // A null from ReadString is not assigned, so an existing value is never
                     // overwritten with null.
-                    if(val1 != null) obj.gmname = val1;
+                    if(gmname != null) obj.gmname = gmname;
                     break;
                 }
                 case 2: {
                     if (obj == null) { obj = new global::msg.gmloginMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.gmpassword = val1;
+                    string gmpassword = reader.ReadString();
+                    if(gmpassword != null) obj.gmpassword = gmpassword;
                     break;
                 }
                 default:
@@ -383,80 +383,80 @@ if (obj.GetType() != typeof(global::msg.jsdataModificationMsg)) TypeModel.ThrowU
                 }
                 case 3: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.name = val1;
+                    string name = reader.ReadString();
+                    if(name != null) obj.name = name;
                     break;
                 }
                 case 4: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceXm1 = val1;
+                    string sourceXm1 = reader.ReadString();
+                    if(sourceXm1 != null) obj.sourceXm1 = sourceXm1;
                     break;
                 }
                 case 5: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultXm1 = val1;
+                    string resultXm1 = reader.ReadString();
+                    if(resultXm1 != null) obj.resultXm1 = resultXm1;
                     break;
                 }
                 case 6: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceYs1 = val1;
+                    string sourceYs1 = reader.ReadString();
+                    if(sourceYs1 != null) obj.sourceYs1 = sourceYs1;
                     break;
                 }
                 case 7: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultYs1 = val1;
+                    string resultYs1 = reader.ReadString();
+                    if(resultYs1 != null) obj.resultYs1 = resultYs1;
                     break;
                 }
                 case 8: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceXm2 = val1;
+                    string sourceXm2 = reader.ReadString();
+                    if(sourceXm2 != null) obj.sourceXm2 = sourceXm2;
                     break;
                 }
                 case 9: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultXm2 = val1;
+                    string resultXm2 = reader.ReadString();
+                    if(resultXm2 != null) obj.resultXm2 = resultXm2;
                     break;
                 }
                 case 10: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceYs2 = val1;
+                    string sourceYs2 = reader.ReadString();
+                    if(sourceYs2 != null) obj.sourceYs2 = sourceYs2;
                     break;
                 }
                 case 11: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultYs2 = val1;
+                    string resultYs2 = reader.ReadString();
+                    if(resultYs2 != null) obj.resultYs2 = resultYs2;
                     break;
                 }
                 case 12: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceXm3 = val1;
+                    string sourceXm3 = reader.ReadString();
+                    if(sourceXm3 != null) obj.sourceXm3 = sourceXm3;
                     break;
                 }
                 case 13: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultXm3 = val1;
+                    string resultXm3 = reader.ReadString();
+                    if(resultXm3 != null) obj.resultXm3 = resultXm3;
                     break;
                 }
                 case 14: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.sourceYs3 = val1;
+                    string sourceYs3 = reader.ReadString();
+                    if(sourceYs3 != null) obj.sourceYs3 = sourceYs3;
                     break;
                 }
                 case 15: {
                     if (obj == null) { obj = new global::msg.jsdataModificationMsg(); ProtoReader.NoteObject(obj, reader); }
-                    string val1 = reader.ReadString();
-                    if(val1 != null) obj.resultYs3 = val1;
+                    string resultYs3 = reader.ReadString();
+                    if(resultYs3 != null) obj.resultYs3 = resultYs3;
                     break;
                 }
                 case 16: {

@@ -246,17 +246,17 @@ using ProtoBuf.Meta;
             }
             // Zero is the default for int32 fields, so omitting it keeps the output minimal
             // without losing information on read-back.
-            int num = value.dpid;
-            if (num != 0)
+            int dpid = value.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
-            int num2 = value.room;
-            if (num2 != 0)
+            int room = value.room;
+            if (room != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(room, dest);
             }
             // A null list writes nothing. Each element is written as its own field-3 entry, not
             // packed, and zeros inside the list are written too, since they are list items rather
@@ -379,89 +379,89 @@ using ProtoBuf.Meta;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(msg.jsWorkMsg), value.GetType());
             }
-            int num = value.dpid;
-            if (num != 0)
+            int dpid = value.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
-            int num2 = value.num;
-            if (num2 != 0)
+            int num = value.num;
+            if (num != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(num, dest);
             }
-            int num3 = value.room;
-            if (num3 != 0)
+            int room = value.room;
+            if (room != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num3, dest);
+                ProtoWriter.WriteInt32(room, dest);
             }
-            int num4 = value.xm;
-            if (num4 != 0)
+            int xm = value.xm;
+            if (xm != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num4, dest);
+                ProtoWriter.WriteInt32(xm, dest);
             }
-            int num5 = value.ys;
-            if (num5 != 0)
+            int ys = value.ys;
+            if (ys != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num5, dest);
+                ProtoWriter.WriteInt32(ys, dest);
             }
-            int num6 = value.xm1;
-            if (num6 != 0)
+            int xm1 = value.xm1;
+            if (xm1 != 0)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num6, dest);
+                ProtoWriter.WriteInt32(xm1, dest);
             }
-            int num7 = value.ys1;
-            if (num7 != 0)
+            int ys1 = value.ys1;
+            if (ys1 != 0)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num7, dest);
+                ProtoWriter.WriteInt32(ys1, dest);
             }
-            int num8 = value.xm2;
-            if (num8 != 0)
+            int xm2 = value.xm2;
+            if (xm2 != 0)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num8, dest);
+                ProtoWriter.WriteInt32(xm2, dest);
             }
-            int num9 = value.ys2;
-            if (num9 != 0)
+            int ys2 = value.ys2;
+            if (ys2 != 0)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num9, dest);
+                ProtoWriter.WriteInt32(ys2, dest);
             }
-            int num10 = value.dian;
-            if (num10 != 0)
+            int dian = value.dian;
+            if (dian != 0)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num10, dest);
+                ProtoWriter.WriteInt32(dian, dest);
             }
-            int num11 = value.start_time;
-            if (num11 != 0)
+            int start_time = value.start_time;
+            if (start_time != 0)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num11, dest);
+                ProtoWriter.WriteInt32(start_time, dest);
             }
-            int num12 = value.over_time;
-            if (num12 != 0)
+            int over_time = value.over_time;
+            if (over_time != 0)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num12, dest);
+                ProtoWriter.WriteInt32(over_time, dest);
             }
-            int num13 = value.yixiazhong;
-            if (num13 != 0)
+            int yixiazhong = value.yixiazhong;
+            if (yixiazhong != 0)
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num13, dest);
+                ProtoWriter.WriteInt32(yixiazhong, dest);
             }
-            int num14 = value.batch;
-            if (num14 != 0)
+            int batch = value.batch;
+            if (batch != 0)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num14, dest);
+                ProtoWriter.WriteInt32(batch, dest);
             }
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -621,29 +621,29 @@ using ProtoBuf.Meta;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(msg.letterMsg), value.GetType());
             }
-            int num = value.receiver_dpid;
-            if (num != 0)
+            int receiver_dpid = value.receiver_dpid;
+            if (receiver_dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(receiver_dpid, dest);
             }
-            int num2 = value.receiver_num;
-            if (num2 != 0)
+            int receiver_num = value.receiver_num;
+            if (receiver_num != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(receiver_num, dest);
             }
-            int num3 = value.sender_dpid;
-            if (num3 != 0)
+            int sender_dpid = value.sender_dpid;
+            if (sender_dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num3, dest);
+                ProtoWriter.WriteInt32(sender_dpid, dest);
             }
-            int num4 = value.sender_num;
-            if (num4 != 0)
+            int sender_num = value.sender_num;
+            if (sender_num != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num4, dest);
+                ProtoWriter.WriteInt32(sender_num, dest);
             }
             // Both the null check and the empty check are needed. An empty string would otherwise
             // cost a header plus a zero length on the wire for no information.
@@ -665,11 +665,11 @@ using ProtoBuf.Meta;
                     ProtoWriter.WriteString(content, dest);
                 }
             }
-            int num5 = value.time;
-            if (num5 != 0)
+            int time = value.time;
+            if (time != 0)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num5, dest);
+                ProtoWriter.WriteInt32(time, dest);
             }
             string sign = value.sign;
             if (sign != null)
@@ -682,29 +682,29 @@ using ProtoBuf.Meta;
             }
             // enclosure, count, isread and isreceived are plain int32 values. Zero is never
             // written, so zero is also what an unread, absent field decodes to.
-            int num6 = value.enclosure;
-            if (num6 != 0)
+            int enclosure = value.enclosure;
+            if (enclosure != 0)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num6, dest);
+                ProtoWriter.WriteInt32(enclosure, dest);
             }
-            int num7 = value.count;
-            if (num7 != 0)
+            int count = value.count;
+            if (count != 0)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num7, dest);
+                ProtoWriter.WriteInt32(count, dest);
             }
-            int num8 = value.isread;
-            if (num8 != 0)
+            int isread = value.isread;
+            if (isread != 0)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num8, dest);
+                ProtoWriter.WriteInt32(isread, dest);
             }
-            int num9 = value.isreceived;
-            if (num9 != 0)
+            int isreceived = value.isreceived;
+            if (isreceived != 0)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num9, dest);
+                ProtoWriter.WriteInt32(isreceived, dest);
             }
             // Unknown fields captured when the letter was read are appended after the twelve known
             // ones.
@@ -762,10 +762,10 @@ using ProtoBuf.Meta;
                                 value = new msg.letterMsg();
                                 ProtoReader.NoteObject(value, source);
                             }
-                            string str;
-                            if ((str = source.ReadString()) != null)
+                            string title;
+                            if ((title = source.ReadString()) != null)
                             {
-                                value.title = str;
+                                value.title = title;
                             }
                             continue;
                         }
@@ -776,10 +776,10 @@ using ProtoBuf.Meta;
                                 value = new msg.letterMsg();
                                 ProtoReader.NoteObject(value, source);
                             }
-                            string str2;
-                            if ((str2 = source.ReadString()) != null)
+                            string content;
+                            if ((content = source.ReadString()) != null)
                             {
-                                value.content = str2;
+                                value.content = content;
                             }
                             continue;
                         }
@@ -798,10 +798,10 @@ using ProtoBuf.Meta;
                                 value = new msg.letterMsg();
                                 ProtoReader.NoteObject(value, source);
                             }
-                            string str3;
-                            if ((str3 = source.ReadString()) != null)
+                            string sign;
+                            if ((sign = source.ReadString()) != null)
                             {
-                                value.sign = str3;
+                                value.sign = sign;
                             }
                             continue;
                         }
@@ -869,23 +869,23 @@ using ProtoBuf.Meta;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(msg.lettersMsg), value.GetType());
             }
-            int num = value.time;
-            if (num != 0)
+            int time = value.time;
+            if (time != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(time, dest);
             }
-            int num2 = value.dpid;
-            if (num2 != 0)
+            int dpid = value.dpid;
+            if (dpid != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(dpid, dest);
             }
-            int num3 = value.num;
-            if (num3 != 0)
+            int num = value.num;
+            if (num != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num3, dest);
+                ProtoWriter.WriteInt32(num, dest);
             }
             // Letters are written in list order, and reading appends them in wire order, so the
             // order survives a round trip.
@@ -1010,11 +1010,11 @@ using ProtoBuf.Meta;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(msg.loginResult), value.GetType());
             }
-            int num = value.result;
-            if (num != 0)
+            int result = value.result;
+            if (result != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num, dest);
+                ProtoWriter.WriteInt32(result, dest);
             }
             ProtoWriter.AppendExtensionData(value, dest);
         }

@@ -16,73 +16,73 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticeMsg), proto.GetType());
         }
-        string value = proto.title;
+        string title = proto.title;
         // Null and "" are both omitted. The reader then never sees the field and leaves title
         // unassigned, so an empty title and a null one arrive the same way.
-        if (value == null)
+        if (title == null)
         {
         }
-        else if (value != "")
+        else if (title != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value, dest);
+            ProtoBuf.ProtoWriter.WriteString(title, dest);
         }
         else
         {
         }
-        string value0 = proto.content;
-        if (value0 == null)
+        string content = proto.content;
+        if (content == null)
         {
         }
-        else if (value0 != "")
+        else if (content != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+            ProtoBuf.ProtoWriter.WriteString(content, dest);
         }
         else
         {
         }
-        int num = proto.time;
+        int time = proto.time;
         // Zero is omitted like an unset field, so a real 0 and an absent value read back alike.
         // WriteInt32 writes negatives as ten-byte varints: -1 takes ten bytes and 300 takes two
         // (0xAC 0x02).
-        if (num == 0)
+        if (time == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         }
-        string value1 = proto.sign;
-        if (value1 == null)
+        string sign = proto.sign;
+        if (sign == null)
         {
         }
-        else if (value1 != "")
+        else if (sign != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+            ProtoBuf.ProtoWriter.WriteString(sign, dest);
         }
         else
         {
         }
-        int value2 = proto.toall;
-        if (value2 == 0)
+        int toall = proto.toall;
+        if (toall == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(toall, dest);
         }
-        int value3 = proto.isread;
-        if (value3 == 0)
+        int isread = proto.isread;
+        if (isread == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(isread, dest);
         }
         // Unknown fields captured by Read are re-emitted after the known ones. A message passed
         // through this code therefore keeps fields from a newer peer. Moving this call earlier
@@ -111,10 +111,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value = source.ReadString();
-                    if (value != null)
+                    string title = source.ReadString();
+                    if (title != null)
                     {
-                        subject.title = value;
+                        subject.title = title;
                     }
                     continue;
                 case 2:
@@ -123,10 +123,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value0 = source.ReadString();
-                    if (value0 != null)
+                    string content = source.ReadString();
+                    if (content != null)
                     {
-                        subject.content = value0;
+                        subject.content = content;
                     }
                     continue;
                 case 3:
@@ -143,10 +143,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.noticeMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value2 = source.ReadString();
-                    if (value2 != null)
+                    string sign = source.ReadString();
+                    if (sign != null)
                     {
-                        subject.sign = value2;
+                        subject.sign = sign;
                     }
                     continue;
                 case 5:
@@ -196,50 +196,49 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.noticesMsg), proto.GetType());
         }
-        int num = proto.time;
-        if (num == 0)
+        int time = proto.time;
+        if (time == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         }
-        int num0 = proto.dpid;
-        if (num0 == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
-        int num1 = proto.num;
-        if (num1 == 0)
+        int num = proto.num;
+        if (num == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         // Each notice is written as a separate length-delimited field-4 record, in list order.
-        System.Collections.Generic.List<msg.noticeMsg> array = proto.notices;
-        if (array == null)
+        System.Collections.Generic.List<msg.noticeMsg> notices = proto.notices;
+        if (notices == null)
         {
         }
         else
         {
-            System.Collections.Generic.List<msg.noticeMsg> list = array;
-            foreach (msg.noticeMsg value in list)
+            foreach (msg.noticeMsg value in notices)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested Write so the writer can supply
                 // the length prefix of this length-delimited record. Each start needs its matching
                 // end before the next field.
-                ProtoBuf.SubItemToken token_notices_120 = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
                 Write(value, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token_notices_120, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
@@ -286,27 +285,27 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
                     // When merging into an existing instance whose list is set, new items are
                     // appended after the ones already there.
-                    System.Collections.Generic.List<msg.noticeMsg> list5 = subject.notices;
-                    if (list5 == null)
+                    System.Collections.Generic.List<msg.noticeMsg> notices = subject.notices;
+                    if (notices == null)
                     {
-                        list5 = new System.Collections.Generic.List<msg.noticeMsg>();
+                        notices = new System.Collections.Generic.List<msg.noticeMsg>();
                     }
                     // fieldNumber is reused for the repeat test. TryReadFieldHeader consumes the
                     // next header only when it has the same number, so a run of adjacent items is
                     // read in one pass. Items split by other fields come back through this case
                     // again.
-                    System.Collections.Generic.List<msg.noticeMsg> value2 = list5; fieldNumber = source.FieldNumber;
+                    fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token_value1_935 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read build a new instance for every
                         // element.
-                        msg.noticeMsg sub1_1_935 = Read((msg.noticeMsg)null, source);
+                        msg.noticeMsg item = Read((msg.noticeMsg)null, source);
                         // EndSubItem checks that the nested Read stopped exactly at the item's
                         // length. It must pair with the StartSubItem above, or the outer read
                         // loses its place.
-                        ProtoBuf.ProtoReader.EndSubItem(token_value1_935, source);
-                        value2.Add(sub1_1_935);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        notices.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -336,25 +335,24 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineAccountMsg), proto.GetType());
         }
-        int num = proto.dpid;
-        if (num == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
-        System.Collections.Generic.List<int> array = proto.onlineAccount;
-        if (array == null)
+        System.Collections.Generic.List<int> onlineAccount = proto.onlineAccount;
+        if (onlineAccount == null)
         {
         }
         else
         {
-            System.Collections.Generic.List<int> list = array;
             // Each element gets its own field-2 header, so the writer emits the unpacked form
             // only. A null or empty list writes nothing, and the reader cannot tell the two apart.
-            foreach (int value in list)
+            foreach (int value in onlineAccount)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -386,34 +384,33 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.onlineAccountMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    System.Collections.Generic.List<int> list5 = subject.onlineAccount;
-                    if (list5 == null)
+                    System.Collections.Generic.List<int> onlineAccount = subject.onlineAccount;
+                    if (onlineAccount == null)
                     {
-                        list5 = new System.Collections.Generic.List<int>();
+                        onlineAccount = new System.Collections.Generic.List<int>();
                     }
                     // A packed list arrives as one length-delimited record and an unpacked one as
                     // a header per element, so both forms are accepted. For values 3 and 5 in
                     // field 2, unpacked is 0x10 0x03 0x10 0x05 and packed is 0x12 0x02 0x03 0x05.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        System.Collections.Generic.List<int> value0 = list5; 
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            value0.Add(source.ReadInt32());
+                            onlineAccount.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken token_value2_990 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stays true while bytes remain inside the packed block, so an
                         // empty block adds nothing.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            list5.Add(source.ReadInt32());
+                            onlineAccount.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(token_value2_990, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
                 default:
@@ -443,14 +440,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.onlineDPs), proto.GetType());
         }
-        System.Collections.Generic.List<int> array = proto.dpids;
-        if (array == null)
+        System.Collections.Generic.List<int> dpids = proto.dpids;
+        if (dpids == null)
         {
         }
         else
         {
-            System.Collections.Generic.List<int> list = array;
-            foreach (int value in list)
+            foreach (int value in dpids)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -475,31 +471,30 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.onlineDPs();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    System.Collections.Generic.List<int> list5 = subject.dpids;
-                    if (list5 == null)
+                    System.Collections.Generic.List<int> dpids = subject.dpids;
+                    if (dpids == null)
                     {
-                        list5 = new System.Collections.Generic.List<int>();
+                        dpids = new System.Collections.Generic.List<int>();
                     }
                     // As with the other int lists, a length-delimited record means the packed
                     // form.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        System.Collections.Generic.List<int> value = list5; 
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            value.Add(source.ReadInt32());
+                            dpids.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken token_value_1245 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            list5.Add(source.ReadInt32());
+                            dpids.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(token_value_1245, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
                 default:
@@ -528,23 +523,22 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.orderMsg), proto.GetType());
         }
-        int num = proto.dpid;
-        if (num == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
-        System.Collections.Generic.List<int> array = proto.order;
-        if (array == null)
+        System.Collections.Generic.List<int> order = proto.order;
+        if (order == null)
         {
         }
         else
         {
-            System.Collections.Generic.List<int> list = array;
-            foreach (int value in list)
+            foreach (int value in order)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -577,29 +571,28 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.orderMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    System.Collections.Generic.List<int> list5 = subject.order;
-                    if (list5 == null)
+                    System.Collections.Generic.List<int> order = subject.order;
+                    if (order == null)
                     {
-                        list5 = new System.Collections.Generic.List<int>();
+                        order = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        System.Collections.Generic.List<int> value0 = list5;
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            value0.Add(source.ReadInt32());
+                            order.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken token_value14_1062 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            list5.Add(source.ReadInt32());
+                            order.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(token_value14_1062, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
                 default:
@@ -629,23 +622,23 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.regResult), proto.GetType());
         }
-        int num = proto.regCode;
-        if (num == 0)
+        int regCode = proto.regCode;
+        if (regCode == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(regCode, dest);
         }
-        int num0 = proto.dpid;
-        if (num0 == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
     }
@@ -702,142 +695,141 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataModificationMsg), proto.GetType());
         }
-        int num = proto.dpid;
-        if (num == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
-        int num0 = proto.batch;
-        if (num0 == 0)
+        int batch = proto.batch;
+        if (batch == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(batch, dest);
         }
-        System.Collections.Generic.List<msg.jsdataModificationMsg> array = proto.jsdataModificationInfo;
-        if (array == null)
+        System.Collections.Generic.List<msg.jsdataModificationMsg> jsdataModificationInfo = proto.jsdataModificationInfo;
+        if (jsdataModificationInfo == null)
         {
         }
         else
         {
-            System.Collections.Generic.List<msg.jsdataModificationMsg> list = array;
             // Each element goes through the jsdataModificationMsg overload inside its own
             // length-delimited record.
-            foreach (msg.jsdataModificationMsg value in list)
+            foreach (msg.jsdataModificationMsg value in jsdataModificationInfo)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token_jsdataModificationInfo_1492 = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
                 Write(value, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token_jsdataModificationInfo_1492, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int num1 = proto.sourceReceive;
-        if (num1 == 0)
+        int sourceReceive = proto.sourceReceive;
+        if (sourceReceive == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(sourceReceive, dest);
         }
-        int num2 = proto.resultReceive;
-        if (num2 == 0)
+        int resultReceive = proto.resultReceive;
+        if (resultReceive == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(resultReceive, dest);
         }
-        string value0 = proto.sourceMark;
-        if (value0 == null)
+        string sourceMark = proto.sourceMark;
+        if (sourceMark == null)
         {
         }
-        else if (value0 != "")
+        else if (sourceMark != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+            ProtoBuf.ProtoWriter.WriteString(sourceMark, dest);
         }
         else
         {
         }
-        string value1 = proto.resultMark;
-        if (value1 == null)
+        string resultMark = proto.resultMark;
+        if (resultMark == null)
         {
         }
-        else if (value1 != "")
+        else if (resultMark != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+            ProtoBuf.ProtoWriter.WriteString(resultMark, dest);
         }
         else
         {
         }
-        string value2 = proto.sourceXm;
-        if (value2 == null)
+        string sourceXm = proto.sourceXm;
+        if (sourceXm == null)
         {
         }
-        else if (value2 != "")
+        else if (sourceXm != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            ProtoBuf.ProtoWriter.WriteString(sourceXm, dest);
         }
         else
         {
         }
-        string value3 = proto.resultXm;
-        if (value3 == null)
+        string resultXm = proto.resultXm;
+        if (resultXm == null)
         {
         }
-        else if (value3 != "")
+        else if (resultXm != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            ProtoBuf.ProtoWriter.WriteString(resultXm, dest);
         }
         else
         {
         }
-        int num3 = proto.sourceReceivable;
-        if (num3 == 0)
+        int sourceReceivable = proto.sourceReceivable;
+        if (sourceReceivable == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(sourceReceivable, dest);
         }
-        int num4 = proto.resultReceivable;
-        if (num4 == 0)
+        int resultReceivable = proto.resultReceivable;
+        if (resultReceivable == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(resultReceivable, dest);
         }
-        int num5 = proto.stmp;
-        if (num5 == 0)
+        int stmp = proto.stmp;
+        if (stmp == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(stmp, dest);
         }
-        int num6 = proto.updatetime;
-        if (num6 == 0)
+        int updatetime = proto.updatetime;
+        if (updatetime == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(updatetime, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
     }
@@ -873,21 +865,19 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    System.Collections.Generic.List<msg.jsdataModificationMsg> list5 = subject.jsdataModificationInfo;
-                    if (list5 == null)
+                    System.Collections.Generic.List<msg.jsdataModificationMsg> jsdataModificationInfo = subject.jsdataModificationInfo;
+                    if (jsdataModificationInfo == null)
                     {
-                        list5 = new System.Collections.Generic.List<msg.jsdataModificationMsg>();
+                        jsdataModificationInfo = new System.Collections.Generic.List<msg.jsdataModificationMsg>();
                     }
-                    System.Collections.Generic.List<msg.jsdataModificationMsg> value1 = list5; 
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<msg.jsdataModificationMsg> items = value1;
-                        ProtoBuf.SubItemToken token_value5_1735 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a new instance built by the nested Read.
-                        msg.jsdataModificationMsg sub1_5_1735 = Read((msg.jsdataModificationMsg)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token_value5_1735, source);
-                        items.Add(sub1_5_1735);
+                        msg.jsdataModificationMsg item = Read((msg.jsdataModificationMsg)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        jsdataModificationInfo.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -913,10 +903,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value4 = source.ReadString();
-                    if (value4 != null)
+                    string sourceMark = source.ReadString();
+                    if (sourceMark != null)
                     {
-                        subject.sourceMark = value4;
+                        subject.sourceMark = sourceMark;
                     }
                     continue;
                 case 7:
@@ -925,10 +915,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value5 = source.ReadString();
-                    if (value5 != null)
+                    string resultMark = source.ReadString();
+                    if (resultMark != null)
                     {
-                        subject.resultMark = value5;
+                        subject.resultMark = resultMark;
                     }
                     continue;
                 case 8:
@@ -937,10 +927,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value6 = source.ReadString();
-                    if (value6 != null)
+                    string sourceXm = source.ReadString();
+                    if (sourceXm != null)
                     {
-                        subject.sourceXm = value6;
+                        subject.sourceXm = sourceXm;
                     }
                     continue;
                 case 9:
@@ -949,10 +939,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                         subject = new msg.roomdataModificationMsg();
                         ProtoBuf.ProtoReader.NoteObject(subject, source);
                     }
-                    string value7 = source.ReadString();
-                    if (value7 != null)
+                    string resultXm = source.ReadString();
+                    if (resultXm != null)
                     {
-                        subject.resultXm = value7;
+                        subject.resultXm = resultXm;
                     }
                     continue;
                 case 10:
@@ -1014,87 +1004,87 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(msg.roomdataMsg), proto.GetType());
         }
-        int num = proto.dpid;
-        if (num == 0)
+        int dpid = proto.dpid;
+        if (dpid == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dpid, dest);
         }
-        string value = proto.room;
-        if (value == null)
+        string room = proto.room;
+        if (room == null)
         {
         }
-        else if (value != "")
+        else if (room != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value, dest);
+            ProtoBuf.ProtoWriter.WriteString(room, dest);
         }
         else
         {
         }
-        string value0 = proto.xm;
-        if (value0 == null)
+        string xm = proto.xm;
+        if (xm == null)
         {
         }
-        else if (value0 != "")
+        else if (xm != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value0, dest);
+            ProtoBuf.ProtoWriter.WriteString(xm, dest);
         }
         else
         {
         }
         // Amounts are int32 varints, so a negative amount costs ten bytes on the wire.
-        int num0 = proto.receivable;
-        if (num0 == 0)
+        int receivable = proto.receivable;
+        if (receivable == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(receivable, dest);
         }
-        int num1 = proto.receive;
-        if (num1 == 0)
+        int receive = proto.receive;
+        if (receive == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(receive, dest);
         }
-        int num2 = proto.batch;
-        if (num2 == 0)
+        int batch = proto.batch;
+        if (batch == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(batch, dest);
         }
-        string value1 = proto.mark;
-        if (value1 == null)
+        string mark = proto.mark;
+        if (mark == null)
         {
         }
-        else if (value1 != "")
+        else if (mark != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(value1, dest);
+            ProtoBuf.ProtoWriter.WriteString(mark, dest);
         }
         else
         {
         }
-        int num3 = proto.updatetime;
-        if (num3 == 0)
+        int updatetime = proto.updatetime;
+        if (updatetime == 0)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(updatetime, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(proto, dest);
     }

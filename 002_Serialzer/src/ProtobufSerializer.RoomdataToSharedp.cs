@@ -290,8 +290,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (roomInfo == null) {
         }
         else {
-            List<global::msg.roomMsg> items = roomInfo;
-            foreach (global::msg.roomMsg room in items) {
+            foreach (global::msg.roomMsg room in roomInfo) {
                 // Each element gets its own header (0A for field 1 as a string), so the list is
                 // not packed. Element order is preserved on the wire.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
@@ -333,13 +332,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // back to the outer dispatch. A repeat that arrives after some other field
                 // re-enters through the outer loop.
                 do {
-                    List<global::msg.roomMsg> target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Null is passed, so each element is always a new roomMsg. Elements are never
                     // merged into existing list entries.
                     global::msg.roomMsg item = Read((global::msg.roomMsg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 } while (reader.TryReadFieldHeader(tag));
                 continue;
             }
@@ -386,8 +384,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (jsWorkInfo == null) {
         }
         else {
-            List<global::msg.jsWorkMsg> items = jsWorkInfo;
-            foreach (global::msg.jsWorkMsg work in items) {
+            foreach (global::msg.jsWorkMsg work in jsWorkInfo) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
@@ -441,11 +438,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // number holds the field number 3 and serves as the repeat tag for the loop below.
                 number = reader.FieldNumber;
                 do {
-                    List<global::msg.jsWorkMsg> target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::msg.jsWorkMsg item = Read((global::msg.jsWorkMsg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 } while (reader.TryReadFieldHeader(number));
                 continue;
             }
@@ -616,8 +612,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (settleAndRoomworksInfo == null) {
         }
         else {
-            List<global::msg.settleAndRoomworksMsg> items = settleAndRoomworksInfo;
-            foreach (global::msg.settleAndRoomworksMsg entry in items) {
+            foreach (global::msg.settleAndRoomworksMsg entry in settleAndRoomworksInfo) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(
@@ -661,11 +656,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 number = reader.FieldNumber;
                 do {
-                    List<global::msg.settleAndRoomworksMsg> target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::msg.settleAndRoomworksMsg item = Read((global::msg.settleAndRoomworksMsg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 } while (reader.TryReadFieldHeader(number));
                 continue;
             }
@@ -762,11 +756,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::msg.settleMsg readSettle = Read((global::msg.settleMsg)existingSettle, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::msg.settleMsg settle = readSettle;
                 // The settleMsg reader shown here never returns null, so this assignment always
                 // happens once field 2 has been seen.
-                if (settle != null) {
-                    value.settle = settle;
+                if (readSettle != null) {
+                    value.settle = readSettle;
                 }
                 continue;
             }
@@ -783,9 +776,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::msg.roomWorksMsg readRoomWorks = Read((global::msg.roomWorksMsg)existingRoomWorks, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::msg.roomWorksMsg roomWorks = readRoomWorks;
-                if (roomWorks != null) {
-                    value.roomWorks = roomWorks;
+                if (readRoomWorks != null) {
+                    value.roomWorks = readRoomWorks;
                 }
                 continue;
             }
@@ -1021,8 +1013,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (dps == null) {
         }
         else {
-            List<global::msg.dpMsg> items = dps;
-            foreach (global::msg.dpMsg dp in items) {
+            foreach (global::msg.dpMsg dp in dps) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                     global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(

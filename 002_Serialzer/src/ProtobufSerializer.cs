@@ -151,10 +151,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // the reader straight away, so that reference tracking in the reader sees the
                     // same instance that is returned.
                     if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
-                    string newPart = source.ReadString();
+                    string name = source.ReadString();
                     // A null string leaves the current value in place instead of overwriting it,
                     // which keeps merge semantics.
-                    if (newPart != null) obj.name = newPart;
+                    if (name != null) obj.name = name;
                     break;
                 case 2:
                     if (obj == null) { obj = new msg.activityitemMsg(); ProtoReader.NoteObject(obj, source); }
@@ -299,8 +299,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 3:
                     if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
-                    string newPart = source.ReadString();
-                    if (newPart != null) obj.newPassword = newPart;
+                    string newPassword = source.ReadString();
+                    if (newPassword != null) obj.newPassword = newPassword;
                     break;
                 default:
                     if (obj == null) { obj = new msg.changeMemberPasswordMsg(); ProtoReader.NoteObject(obj, source); }
@@ -429,8 +429,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 3:
                     if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
-                    string newPart = source.ReadString();
-                    if (newPart != null) obj.password = newPart;
+                    string password = source.ReadString();
+                    if (password != null) obj.password = password;
                     break;
                 default:
                     if (obj == null) { obj = new msg.changePassowordMsg(); ProtoReader.NoteObject(obj, source); }
@@ -615,8 +615,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 6:
                     if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
-                    string newPart = source.ReadString();
-                    if (newPart != null) obj.content = newPart;
+                    string content = source.ReadString();
+                    if (content != null) obj.content = content;
                     break;
                 default:
                     if (obj == null) { obj = new msg.chatMsg(); ProtoReader.NoteObject(obj, source); }
@@ -780,18 +780,18 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 2:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
-                    // newPart is declared in this case, but all the sections of a switch share one
+                    // text is declared in this case, but all the sections of a switch share one
                     // scope. Cases 3, 5 and 9 therefore reuse it, and declaring it again in one of
                     // them would not compile.
-                    string newPart = source.ReadString();
-                    if (newPart != null) obj.dp_name = newPart;
+                    string text = source.ReadString();
+                    if (text != null) obj.dp_name = text;
                     break;
                 case 3:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
                     // Assigned here without a declaration, because the declaration above is in
                     // scope, even though that case may never have run.
-                    newPart = source.ReadString();
-                    if (newPart != null) obj.dp_phone = newPart;
+                    text = source.ReadString();
+                    if (text != null) obj.dp_phone = text;
                     break;
                 case 4:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
@@ -799,8 +799,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 5:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
-                    newPart = source.ReadString();
-                    if (newPart != null) obj.name = newPart;
+                    text = source.ReadString();
+                    if (text != null) obj.name = text;
                     break;
                 case 6:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
@@ -816,8 +816,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 9:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
-                    newPart = source.ReadString();
-                    if (newPart != null) obj.address = newPart;
+                    text = source.ReadString();
+                    if (text != null) obj.address = text;
                     break;
                 case 10:
                     if (obj == null) { obj = new msg.configMsg(); ProtoReader.NoteObject(obj, source); }
