@@ -143,7 +143,7 @@ using msg;
             string name = instance.name;
             // Null and "" are both skipped, so a reader cannot tell them apart; both read back as
             // the constructor's value. The header byte for field 2 is 0x12 (2 << 3 | 2).
-            if ((name != null) && !(name == ""))
+            if ((name != null) && (name != ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(name, dest);
@@ -223,25 +223,25 @@ using msg;
             // The password is written as a plain length-prefixed string with the same
             // null-or-empty skip as the other strings.
             string str = instance.password;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.name;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.phone;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.country;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
@@ -265,7 +265,7 @@ using msg;
                 ProtoWriter.WriteInt32(num, dest);
             }
             str = instance.address;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
@@ -456,7 +456,7 @@ using msg;
                 ProtoWriter.WriteInt32(num, dest);
             }
             string activity_name = instance.activity_name;
-            if ((activity_name != null) && !(activity_name == ""))
+            if ((activity_name != null) && (activity_name != ""))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(activity_name, dest);
@@ -625,19 +625,19 @@ using msg;
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.name;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.phone;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.country;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
@@ -645,25 +645,25 @@ using msg;
             // province, area and city are strings in this type, so they use the length-delimited
             // wire type. They differ from dp, where the same names are varints.
             str = instance.province;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.area;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.city;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
             }
             str = instance.address;
-            if ((str != null) && !(str == ""))
+            if ((str != null) && (str != ""))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
                 ProtoWriter.WriteString(str, dest);
@@ -960,7 +960,7 @@ using msg;
                 ProtoWriter.WriteInt32(dpid, dest);
             }
             string dpname = instance.dpname;
-            if ((dpname != null) && !(dpname == ""))
+            if ((dpname != null) && (dpname != ""))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(dpname, dest);

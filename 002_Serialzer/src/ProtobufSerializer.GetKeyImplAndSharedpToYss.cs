@@ -227,7 +227,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         string client = instance.client;
         // Both the null and the "" check are needed. Writing "" would cost a header plus a
         // zero-length prefix and nothing more.
-        if ((client != null) && !(client == ""))
+        if ((client != null) && (client != ""))
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(client, dest);
@@ -298,7 +298,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteInt32(id, dest);
         }
         string name = instance.name;
-        if ((name != null) && !(name == ""))
+        if ((name != null) && (name != ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(name, dest);
@@ -445,25 +445,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         // password and identityCode are written as ordinary protobuf strings. The encoding applies
         // no transformation to them.
         string password = instance.password;
-        if ((password != null) && !(password == ""))
+        if ((password != null) && (password != ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(password, dest);
         }
         string name = instance.name;
-        if ((name != null) && !(name == ""))
+        if ((name != null) && (name != ""))
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(name, dest);
         }
         string identityCode = instance.identityCode;
-        if ((identityCode != null) && !(identityCode == ""))
+        if ((identityCode != null) && (identityCode != ""))
         {
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(identityCode, dest);
         }
         string phone = instance.phone;
-        if ((phone != null) && !(phone == ""))
+        if ((phone != null) && (phone != ""))
         {
             ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(phone, dest);
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteInt32(leave, dest);
         }
         string icon = instance.icon;
-        if ((icon != null) && !(icon == ""))
+        if ((icon != null) && (icon != ""))
         {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(icon, dest);
@@ -642,7 +642,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteInt32(id, dest);
         }
         string name = instance.name;
-        if ((name != null) && !(name == ""))
+        if ((name != null) && (name != ""))
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(name, dest);

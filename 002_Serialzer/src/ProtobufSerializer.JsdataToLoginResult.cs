@@ -189,9 +189,7 @@ using ProtoBuf.Meta;
                                     }
                                     value.batch = source.ReadInt32();
                                     continue;
-                                // 0x10 and 0x11 are fields 16 and 17. The numbering continues past
-                                // 15 in hexadecimal only in how it is written.
-                                case 0x10:
+                                case 16:
                                     if (value == null)
                                     {
                                         value = new msg.jsdataMsg();
@@ -199,7 +197,7 @@ using ProtoBuf.Meta;
                                     }
                                     value.money = source.ReadInt32();
                                     continue;
-                                case 0x11:
+                                case 17:
                                     if (value == null)
                                     {
                                         value = new msg.jsdataMsg();

@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // value a new instance starts with.
         if (name == null) {
         }
-        else if (!(name == "")) {
+        else if (name != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(name, writer);
@@ -190,7 +190,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string remarks = value.remarks;
         if (remarks == null) {
         }
-        else if (!(remarks == "")) {
+        else if (remarks != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(remarks, writer);
@@ -494,7 +494,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string password = value.password;
         if (password == null) {
         }
-        else if (!(password == "")) {
+        else if (password != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(password, writer);
@@ -504,7 +504,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string reserve = value.reserve;
         if (reserve == null) {
         }
-        else if (!(reserve == "")) {
+        else if (reserve != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(reserve, writer);
@@ -754,7 +754,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // the rest from the earlier one.
                 global::msg.settleMsg existingSettle = value.settle;
                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::msg.settleMsg readSettle = Read((global::msg.settleMsg)existingSettle, reader);
+                global::msg.settleMsg readSettle = Read(existingSettle, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 // The settleMsg reader shown here never returns null, so this assignment always
                 // happens once field 2 has been seen.
@@ -774,7 +774,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // and its job list is extended, not cleared.
                 global::msg.roomWorksMsg existingRoomWorks = value.roomWorks;
                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::msg.roomWorksMsg readRoomWorks = Read((global::msg.roomWorksMsg)existingRoomWorks, reader);
+                global::msg.roomWorksMsg readRoomWorks = Read(existingRoomWorks, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 if (readRoomWorks != null) {
                     value.roomWorks = readRoomWorks;
@@ -838,7 +838,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string mark = value.mark;
         if (mark == null) {
         }
-        else if (!(mark == "")) {
+        else if (mark != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(mark, writer);
@@ -864,7 +864,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string memberpassword = value.memberpassword;
         if (memberpassword == null) {
         }
-        else if (!(memberpassword == "")) {
+        else if (memberpassword != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(memberpassword, writer);
@@ -1000,7 +1000,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         string dpname = value.dpname;
         if (dpname == null) {
         }
-        else if (!(dpname == "")) {
+        else if (dpname != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
                 global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(dpname, writer);
