@@ -59,7 +59,7 @@ public class SerializerTests
     }
 
     [Fact]
-    public void J1_Serialize_WritesTheProtobufBytes()
+    public void Serialize_WritesTheProtobufBytes()
     {
         var letter = new msg.letterMsg { receiver_dpid = 300, title = "hi" };
         Assert.Equal("08 AC 02 2A 02 68 69", Hex(Write(Model, letter)));
@@ -75,7 +75,7 @@ public class SerializerTests
     }
 
     [Fact]
-    public void J2_Deserialize_ReadsEveryFieldSent()
+    public void Deserialize_ReadsEveryFieldSent()
     {
         var login = (msg.rqLogin)Read(Model, FromHex("08 02 10 AC 02 18 03 22 02 70 77 2A 01 72"), typeof(msg.rqLogin));
         Assert.Equal((2, 300, 3, "pw", "r"), (login.clientType, login.dpid, login.num, login.password, login.reserve));
@@ -85,7 +85,7 @@ public class SerializerTests
     }
 
     [Fact]
-    public void J2_DeserializeIntoAnInstance_OverwritesSentKeepsAbsentAppendsToLists()
+    public void DeserializeIntoAnInstance_OverwritesSentKeepsAbsentAppendsToLists()
     {
         var into = new msg.testMsg { name = "old", age = 40 };
         into.nums.Add(1);
@@ -105,7 +105,7 @@ public class SerializerTests
     }
 
     [Theory, MemberData(nameof(MessageTypes))]
-    public void J2_EveryType_MergesLikeTheAttributeModel(Type type)
+    public void EveryType_MergesLikeTheAttributeModel(Type type)
     {
         RuntimeTypeModel attributes = RuntimeTypeModel.Create();
         object into = Fill(type);
@@ -116,7 +116,7 @@ public class SerializerTests
     }
 
     [Theory, MemberData(nameof(MessageTypes))]
-    public void J3_UnknownFields_AreWrittenAgain(Type type)
+    public void UnknownFields_AreWrittenAgain(Type type)
     {
         byte[] known = Write(Model, Fill(type));
         // Field 1000 as a varint and field 1001 as a string: numbers no contract declares.
@@ -126,14 +126,14 @@ public class SerializerTests
     }
 
     [Fact]
-    public void J4_UnknownType_IsRefused()
+    public void UnknownType_IsRefused()
     {
         Assert.Throws<InvalidOperationException>(() => Write(Model, new SerializerTests()));
         Assert.Throws<InvalidOperationException>(() => Read(Model, new byte[0], typeof(SerializerTests)));
     }
 
     [Theory, MemberData(nameof(MessageTypes))]
-    public void J5_AttributeModel_WritesAndReadsTheSameBytes(Type type)
+    public void AttributeModel_WritesAndReadsTheSameBytes(Type type)
     {
         RuntimeTypeModel attributes = RuntimeTypeModel.Create();
         object message = Fill(type);
