@@ -1,5 +1,3 @@
-using System;
-
 using msg;
     using ProtoBuf;
     using ProtoBuf.Meta;

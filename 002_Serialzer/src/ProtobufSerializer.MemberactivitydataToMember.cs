@@ -1,5 +1,3 @@
-    using ProtoBuf;
-
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(msg.memberactivitydataMsg obj, global::ProtoBuf.ProtoWriter writer)

@@ -1,6 +1,3 @@
-using System;
-using ProtoBuf;
-using ProtoBuf.Meta;
 using System.Collections.Generic;
 
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {

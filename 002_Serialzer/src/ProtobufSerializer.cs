@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : TypeModel
 {
 
-    private static readonly System.Collections.Generic.Dictionary<Type, int> knownTypes;
+    private static readonly Dictionary<Type, int> knownTypes;
 
     /// <summary>
     /// Maps each message type to the key under which Serialize and Deserialize handle it: its
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             typeof(msg.ysMsg),
             typeof(msg.yssMsg),
         };
-        knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
+        knownTypes = new Dictionary<Type, int>(types.Length);
         for (int key = 0; key < types.Length; key++) knownTypes.Add(types[key], key);
     }
 
